@@ -1,0 +1,98 @@
+using System;
+using System.Data.SqlClient;
+using System.Data.SqlServerCe;
+
+namespace SelleNor
+{
+    class RunSql
+    {
+        public RunSql()
+        {
+            ConnectionString = PublicVars.PublicConnectionString;
+        }
+        
+        string ConnectionString { get; set; }
+        string ApplicationName { get; set; }
+
+        /// <summary>
+        /// Sends the statement to the engine chosen by PublicVars.SQLCeDB; the name argument only
+        /// identifies the caller.
+        /// </summary>
+        public void RunQuery(string sql, string classMethodName_1)
+        {
+
+            if (PublicVars.SQLCeDB)
+            {
+                RunSQLCeQuery(sql, classMethodName_1);
+            }
+            else 
+            {
+                RunSqlQuery(sql, classMethodName_1);
+            }
+        }
+
+        /// <summary>
+        /// Any failure, such as a table or column that already exists, is caught and not rethrown,
+        /// so schema steps can be rerun.
+        /// </summary>
+        public void RunSQLCeQuery(string sql, string classMethodName_1)
+        {
+            try
+            {
+                SqlCeConnection connection = new SqlCeConnection(ConnectionString);
+                SqlCeCommand command = new SqlCeCommand(sql, connection);
+                
+                connection = new SqlCeConnection(ConnectionString);
+                connection.Open();
+                command = new SqlCeCommand(sql, connection);
+                command.ExecuteNonQuery();
+                connection.Close();
+            }
+            catch (Exception)
+            {
+                string MethodName_1 = string.Empty;
+                // An empty name falls back to this class's own name.
+                if (classMethodName_1 != string.Empty)
+                {
+                    MethodName_1 = classMethodName_1;
+                }
+                else
+                {
+                    MethodName_1 = System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name.ToString();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same contract as the Compact version but for SQL Server; the connection is closed on
+        /// both paths.
+        /// </summary>
+        public void RunSqlQuery(string sql, string classMethodName_1)
+        {
+            SqlConnection connection = new SqlConnection(ConnectionString);
+            SqlCommand command = new SqlCommand(sql, connection);
+            
+            try
+            {
+                connection = new SqlConnection(ConnectionString);
+                connection.Open();
+                command = new SqlCommand(sql, connection);
+                command.ExecuteNonQuery();
+                connection.Close();
+            }
+            catch (Exception)
+            {
+                string MethodName_1 = string.Empty;
+                if (classMethodName_1 != string.Empty)
+                {
+                    MethodName_1 = classMethodName_1;
+                }
+                else
+                {
+                    MethodName_1 = System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name.ToString();
+                }
+                connection.Close();
+            }
+        } 
+    }
+}

@@ -1,0 +1,9 @@
+namespace jalrano
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    class DBGetSetOrdersItems
+    {
+    }
+}

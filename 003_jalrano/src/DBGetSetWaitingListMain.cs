@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+using System.Data.Linq;
+
+namespace jalrano
+{
+    class DBGetSetWaitingListMain
+    {
+        public DBGetSetWaitingListMain()
+        {
+
+
+        }
+
+    }
+}
