@@ -1,4 +1,4 @@
-namespace SelleNor {
+namespace jalrano {
 	using System.Data.Linq;
 	using System.Data.Linq.Mapping;
 	using System.Data;
@@ -47,6 +47,8 @@ namespace SelleNor {
 		private System.Nullable<int> _Color;
 		
 		private System.Nullable<int> _Length;
+		
+		private System.Nullable<int> _Status;
 		
 		private System.Nullable<bool> _CheckedOut;
 		
@@ -126,6 +128,8 @@ namespace SelleNor {
 		partial void OnColorChanged();
 		partial void OnLengthChanging(System.Nullable<int> value);
 		partial void OnLengthChanged();
+		partial void OnStatusChanging(System.Nullable<int> value);
+		partial void OnStatusChanged();
 		partial void OnCheckedOutChanging(System.Nullable<bool> value);
 		partial void OnCheckedOutChanged();
 		partial void OnSalesTicketsMainIDChanging(System.Nullable<int> value);
@@ -337,6 +341,22 @@ namespace SelleNor {
 					this._Length = value;
 					this.SendPropertyChanged("Length");
 					this.OnLengthChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Status", DbType="Int")]
+		public System.Nullable<int> Status {
+			get {
+				return this._Status;
+			}
+			set {
+				if ((this._Status != value)) {
+					this.OnStatusChanging(value);
+					this.SendPropertyChanging();
+					this._Status = value;
+					this.SendPropertyChanged("Status");
+					this.OnStatusChanged();
 				}
 			}
 		}

@@ -1,8 +1,9 @@
-namespace SelleNor {
+namespace jalrano {
 	using System.Data.Linq;
 	using System.Data.Linq.Mapping;
 	using System.Data;
 	using System.Linq.Expressions;
+	using Sulu;
 
 	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="C:\\bbtapps\\db\\SYSAFENAppsFO.sdf")]
 	public partial class DataClassesMainDataContext : System.Data.Linq.DataContext {
@@ -71,6 +72,12 @@ namespace SelleNor {
 		public System.Data.Linq.Table<AppointmentsServices> AppointmentsServices {
 			get {
 				return this.GetTable<AppointmentsServices>();
+			}
+		}
+		
+		public System.Data.Linq.Table<CategoriesMain> CategoriesMain {
+			get {
+				return this.GetTable<CategoriesMain>();
 			}
 		}
 		
@@ -208,6 +215,12 @@ namespace SelleNor {
 			}
 		}
 		
+		public System.Data.Linq.Table<TmpAppointmentServices> TmpAppointmentServices {
+			get {
+				return this.GetTable<TmpAppointmentServices>();
+			}
+		}
+		
 		public System.Data.Linq.Table<TmpApptServices> TmpApptServices {
 			get {
 				return this.GetTable<TmpApptServices>();
@@ -223,6 +236,12 @@ namespace SelleNor {
 		public System.Data.Linq.Table<TmpInService> TmpInService {
 			get {
 				return this.GetTable<TmpInService>();
+			}
+		}
+		
+		public System.Data.Linq.Table<UsageStats> UsageStats {
+			get {
+				return this.GetTable<UsageStats>();
 			}
 		}
 		

@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq.Expressions;
 using System.ComponentModel;
 using System;
-namespace SelleNor
+namespace Sulu
 {
 	/// <summary>
 	/// Row mapping for order line items. With no name in the attribute, LINQ to SQL maps it to a
@@ -27,9 +27,11 @@ namespace SelleNor
 		private System.Nullable<decimal> _SingleCost;
 		private System.Nullable<decimal> _Tax1;
 		private System.Nullable<decimal> _Tax2;
+		private EntityRef<PurchaseOrdersMain> _PurchaseOrdersMain;
 
 		public PurchaseOrdersItems()
 		{
+			this._PurchaseOrdersMain = default(EntityRef<PurchaseOrdersMain>);
 		}
 		/// <summary>
 		/// The database assigns this identity on insert, and LINQ to SQL copies it back into _ID
@@ -55,8 +57,7 @@ namespace SelleNor
 			}
 		}
 		/// <summary>
-		/// A plain nullable column with no association mapping, so an item is tied to an order only
-		/// by querying on this value.
+		/// The order this item belongs to; the PurchaseOrdersMain reference below follows it.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PurchaseOrderID", DbType="Int")]
 		public System.Nullable<int> PurchaseOrderID
@@ -195,6 +196,39 @@ namespace SelleNor
 					this.SendPropertyChanging();
 					this._Tax2 = value;
 					this.SendPropertyChanged("Tax2");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK__PurchaseOrdersItems__0000000000000627", Storage="_PurchaseOrdersMain", ThisKey="PurchaseOrderID", OtherKey="ID", IsForeignKey=true)]
+		public PurchaseOrdersMain PurchaseOrdersMain
+		{
+			get
+			{
+				return this._PurchaseOrdersMain.Entity;
+			}
+			set
+			{
+				PurchaseOrdersMain previousValue = this._PurchaseOrdersMain.Entity;
+				if (((previousValue != value) || (this._PurchaseOrdersMain.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._PurchaseOrdersMain.Entity = null;
+						previousValue.PurchaseOrdersItems.Remove(this);
+					}
+					this._PurchaseOrdersMain.Entity = value;
+					if ((value != null))
+					{
+						value.PurchaseOrdersItems.Add(this);
+						this._PurchaseOrderID = value.ID;
+					}
+					else
+					{
+						this._PurchaseOrderID = default(Nullable<int>);
+					}
+					this.SendPropertyChanged("PurchaseOrdersMain");
 				}
 			}
 		}

@@ -5,7 +5,7 @@ using System.Data;
 using System.ComponentModel;
 using System.Linq.Expressions;
 
-namespace SelleNor
+namespace jalrano
 {
 	[global::System.Data.Linq.Mapping.TableAttribute()]
 	public partial class ServiceCategories : INotifyPropertyChanging, INotifyPropertyChanged

@@ -5,7 +5,7 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Data.SqlServerCe;
 
-namespace SelleNor
+namespace jalrano
 {
 /// <summary>
 /// LINQ to SQL row class for the WaitingListMain table; properties raise change events so edits can

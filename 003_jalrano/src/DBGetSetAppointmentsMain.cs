@@ -4,7 +4,7 @@ using System.Linq;
 using System.Data.Linq;
 
 
-using jalrano.PublicVars;
+using static jalrano.PublicVars;
 
 namespace jalrano
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Data.Linq;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
-using BBTSulu;
+using Sulu;
 
 namespace jalrano
 {

@@ -4,9 +4,8 @@ using System.Data.SqlServerCe;
 using System.Data.Linq.Mapping;
 using System.Data.Linq;
 using System.Data;
-using MindFusion.Scheduling;
 using System.Media;
-using BBTSulu;
+using Sulu;
 
 namespace jalrano
 {

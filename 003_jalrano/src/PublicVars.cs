@@ -1,6 +1,4 @@
-using MindFusion.Scheduling;
 using System.Data.Linq;
-using MindFusion.Common;
 
 using Sulu;
 
@@ -12,6 +10,11 @@ namespace jalrano
 
         public const string PublicConnectionString = "Data Source=C:\\SYSAFENApps\\db\\SYSAFENAppsFO.sdf;Persist Security Info=False;Password=<DB_PASSWORD>";
         public static string ConnectionStringOnlineParts = "";
+        // The one database, under the other names the data classes use for it.
+        public const string DBConnectionString = PublicConnectionString;
+        public const string DBCon = PublicConnectionString;
+        public const string ConnStringFO = PublicConnectionString;
+        public const string mainConnectionString = PublicConnectionString;
         public const string ErrorLogConnectionString = "";
         public const string ConnectionStringVehicleInfoDemo = "";
         public const string SupportWebAddress = "http://helpdesk.vendor.example";
@@ -59,6 +62,6 @@ namespace jalrano
         public static string WorkdayEndTime { get; set; }
         public static ErrorLog PublicErrorLog = new ErrorLog();
         public static FormattingMethods FormattingMethods = new FormattingMethods();
-        public static int ApplicationNameEnum = (int)ApplicationNameEnumList.FocusBookings;
+        public static int ApplicationNameEnum = (int)EnumsActivations.ApplicationName.FocusBookings2017;
     }
 }

@@ -1,4 +1,4 @@
-namespace Selrotor {
+namespace Sulu {
 	using System.Data.Linq;
 	using System.Data.Linq.Mapping;
 	using System.Data;
@@ -7,6 +7,7 @@ namespace Selrotor {
 	using System.Linq.Expressions;
 	using System.ComponentModel;
 	using System;
+	using jalrano;
 
 	/// <summary>
 	/// Entity mapped by LINQ to SQL with no table name given, so it binds to a table named after
@@ -120,6 +121,8 @@ namespace Selrotor {
 		private System.Nullable<decimal> _JobPackTax2TaxableAmount;
 		
 		private System.Nullable<int> _SubCategoryID;
+		
+		private System.Nullable<decimal> _ServiceMinutes;
 		
 		private EntityRef<CategoriesMain> _CategoriesMain;
 		
@@ -834,6 +837,20 @@ namespace Selrotor {
 					this.SendPropertyChanging();
 					this._JobPackTax2TaxableAmount = value;
 					this.SendPropertyChanged("JobPackTax2TaxableAmount");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ServiceMinutes", DbType="Decimal(18,5)")]
+		public System.Nullable<decimal> ServiceMinutes {
+			get {
+				return this._ServiceMinutes;
+			}
+			set {
+				if ((this._ServiceMinutes != value)) {
+					this.SendPropertyChanging();
+					this._ServiceMinutes = value;
+					this.SendPropertyChanged("ServiceMinutes");
 				}
 			}
 		}

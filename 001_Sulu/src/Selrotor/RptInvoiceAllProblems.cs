@@ -4,7 +4,7 @@ using System.Data;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 
-namespace Selrotor
+namespace Sulu
 {
 	/// <summary>
 	/// Maps to the rptInvoiceAllProblems table; LINQ to SQL tracks each row through the changing

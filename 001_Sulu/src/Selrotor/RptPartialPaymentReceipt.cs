@@ -4,7 +4,7 @@ using System.Data;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 
-namespace Selrotor
+namespace Sulu
 {
 	/// <summary>
 	/// Receipt row for a partial payment, mapped to rptPartialPaymentReceipt; setters raise

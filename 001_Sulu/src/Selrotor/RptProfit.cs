@@ -4,7 +4,7 @@ using System.Data;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 
-namespace Selrotor
+namespace Sulu
 {
 	/// <summary>
 	/// No table name is given, so the table name follows the class name, RptProfit.

@@ -1,4 +1,4 @@
-using Selrotor.Properties;
+using Sulu.Properties;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -7,7 +7,7 @@ using System.Data.Linq.Mapping;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
-namespace Selrotor
+namespace Sulu
 {
     /// <summary>
     /// Mapped to a table named SettingsEquipmentServiceReminders; each row is one reminder rule

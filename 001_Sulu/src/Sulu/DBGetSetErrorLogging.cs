@@ -3,6 +3,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
+using jalrano;
 
 namespace Sulu
 {

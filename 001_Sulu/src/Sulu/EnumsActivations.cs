@@ -20,6 +20,19 @@ namespace Sulu
             InvalidCode = 621
         }
         
+        /// <summary>
+        /// The results of ActivationMethods.CheckSYSAFENServiceAndGetActivateType, under the names
+        /// frmToolsActivations reads them by.
+        /// </summary>
+        public class Activation
+        {
+            public const int LockMeDown = (int)ActivateApplicationTypes.LockItDown;
+            public const int ActivateSuccessfulNowAnnual = (int)ActivateApplicationTypes.ActivateExpress;
+            public const int ActivateSuccessfulNowPerpetual = (int)ActivateApplicationTypes.ActivatePro;
+            public const int InvalidActivationCode = (int)ActivateApplicationTypes.InvalidCode;
+            public const int InvalidPayEmail = (int)ActivateApplicationTypes.DoNotActivate;
+        }
+        
         public enum ApplicationName
         {
             AutoShopDesktop2017 = 5,

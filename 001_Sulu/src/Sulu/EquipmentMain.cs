@@ -9,6 +9,7 @@ namespace Sulu
 	using System.Linq.Expressions;
 	using System.ComponentModel;
 	using System;
+	using jalrano;
 
 	/// <summary>
 	/// Maps the equipment table. Each record belongs to at most one customer through CustomerID and

@@ -7,6 +7,7 @@ namespace Sulu
 	using System.Linq.Expressions;
 	using System.ComponentModel;
 	using System;
+	using jalrano;
 
 	[global::System.Data.Linq.Mapping.TableAttribute()]
 	public class OrdersMain : INotifyPropertyChanging, INotifyPropertyChanged
