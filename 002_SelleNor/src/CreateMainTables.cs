@@ -339,6 +339,43 @@ namespace SelleNor
             // MinQty and ReorderQty sit beside Qty on each item.
             Utils.NumericField(TableName, "MinQty");
             Utils.NumericField(TableName, "ReorderQty");
+
+            // Columns the program's LINQ model maps on this table
+            Utils.CurrencyField(TableName, "ExpirationAmount");
+            Utils.TextField(TableName, "ExpirationType", 50);
+            Utils.TextField(TableName, "Brand", 50);
+            Utils.TextField(TableName, "Category", 50);
+            Utils.TextField(TableName, "SubCategory", 50);
+            Utils.MemoField(TableName, "Comments");
+            Utils.CurrencyField(TableName, "MarkUp1Price");
+            Utils.CurrencyField(TableName, "MarkUp2Price");
+            Utils.CurrencyField(TableName, "MarkUp3Price");
+            Utils.CurrencyField(TableName, "MarkUp4Price");
+            Utils.CurrencyField(TableName, "MarkUp5Price");
+            Utils.NumericField(TableName, "StockLevel");
+            Utils.NumericField(TableName, "SupplierID");
+            Utils.NumericField(TableName, "SupplierID2");
+            Utils.NumericField(TableName, "SupplierID3");
+            Utils.NumericField(TableName, "SupplierID4");
+            Utils.NumericField(TableName, "SupplierID5");
+            Utils.MemoField(TableName, "ImageName");
+            Utils.TextField(TableName, "AppliesToMake", 50);
+            Utils.CurrencyField(TableName, "CoreCharge");
+            Utils.TextField(TableName, "Shelf", 50);
+            Utils.NumericField(TableName, "BackOrdered");
+            Utils.NumericField(TableName, "LastPurchaseDate");
+            Utils.NumericDecimalField(TableName, "EstimatedLaborHours");
+            Utils.NumericField(TableName, "AppointmentsColor");
+            Utils.NumericDecimalField(TableName, "Markup1Percentage");
+            Utils.NumericDecimalField(TableName, "Markup2Percentage");
+            Utils.NumericDecimalField(TableName, "Markup3Percentage");
+            Utils.NumericDecimalField(TableName, "Markup4Percentage");
+            Utils.NumericDecimalField(TableName, "Markup5Percentage");
+            Utils.TextField(TableName, "ItemSize", 50);
+            Utils.TextField(TableName, "ManufacturersPartNumber", 50);
+            Utils.CurrencyField(TableName, "JobPackTax1TaxableAmount");
+            Utils.CurrencyField(TableName, "JobPackTax2TaxableAmount");
+            Utils.NumericField(TableName, "SubCategoryID");
         }
 
         /// <summary>
@@ -494,6 +531,28 @@ namespace SelleNor
             Utils.MemoField(TableName, "ServiceDescription");
             Utils.MemoField(TableName, "Notes");
             Utils.BooleanField(TableName, "SimpleAppointment");
+
+            // Columns the program's LINQ model maps on this table
+            Utils.NumericField(TableName, "ResourceType");
+            Utils.BooleanField(TableName, "CheckedOut");
+            Utils.NumericField(TableName, "SalesTicketsMainID");
+            Utils.BooleanField(TableName, "CustomerInService");
+            Utils.BooleanField(TableName, "CustomerArrived");
+            Utils.BooleanField(TableName, "Ticketed");
+            Utils.BooleanField(TableName, "Scheduled");
+            Utils.TextField(TableName, "RefID", 50);
+            Utils.TextField(TableName, "AlarmWindowText", 50);
+            Utils.BooleanField(TableName, "AlarmIsArmed");
+            Utils.BooleanField(TableName, "AlarmReminder");
+            Utils.BooleanField(TableName, "AlarmAllowOpen");
+            Utils.BooleanField(TableName, "AlarmAllowSnooze");
+            Utils.BooleanField(TableName, "AlarmWasDismissed");
+            Utils.BooleanField(TableName, "Uploaded");
+            Utils.BooleanField(TableName, "SalesItemCreated");
+
+            // Columns the program's SQL names on this table (the time-off colour update)
+            Utils.NumericField(TableName, "CellColor");
+            Utils.TextField(TableName, "CustomerName", 150);
         }
 
         /// <summary>
@@ -545,6 +604,11 @@ namespace SelleNor
             Utils.NumericField(TableName, "CustomerID");
             Utils.NumericField(TableName, "ResourceIDRequested");
             Utils.BooleanField(TableName, "Serviced");
+
+            // Columns the program's LINQ model maps on this table
+            Utils.TextField(TableName, "CustomerName", 150);
+            Utils.NumericField(TableName, "EmployeeRequestedID");
+            Utils.NumericField(TableName, "ServiceID");
         }
 
         /// <summary>
@@ -577,6 +641,10 @@ namespace SelleNor
             Utils.NumericField(TableName, "ResourceID");
             Utils.TextField(TableName, "ResourceName", 150);
             Utils.NumericField(TableName, "WaitingListMainID");
+
+            // Columns the program's LINQ model maps on this table
+            Utils.NumericField(TableName, "EmployeeID");
+            Utils.TextField(TableName, "EmployeeName", 150);
         }
 
         /// <summary>
@@ -605,6 +673,21 @@ namespace SelleNor
             Utils.NumericField(TableName, "SaleType");
             Utils.BooleanField(TableName, "Archived");
             
+
+            // Columns the program's LINQ model maps on this table
+            Utils.NumericField(TableName, "EquipmentID");
+            Utils.NumericDecimalField(TableName, "EquipmentRuntimePrevious");
+            Utils.NumericDecimalField(TableName, "EquipmentRuntimeCurrent");
+            Utils.BooleanField(TableName, "EquipmentGivenDirectlyToCustomer");
+            Utils.BooleanField(TableName, "ReturnReplacedParts");
+            Utils.BooleanField(TableName, "CallWhenWorkComplete");
+            Utils.MemoField(TableName, "Complaint");
+            Utils.DateField(TableName, "EquipmentInDate");
+            Utils.DateField(TableName, "EquipmentInTime");
+            Utils.DateField(TableName, "EquipmentDueDate");
+            Utils.DateField(TableName, "EquipmentDueTime");
+            Utils.DateField(TableName, "EquipmentDoneDate");
+            Utils.DateField(TableName, "EquipmentDoneTime");
         }
 
         /// <summary>
@@ -763,6 +846,9 @@ namespace SelleNor
             Utils.BooleanField(TableName, "Closed");
             Utils.BooleanField(TableName, "AccountingImported");
 
+
+            // Columns the program's LINQ model maps on this table
+            Utils.NumericField(TableName, "JobID");
         }
 
         /// <summary>
@@ -830,6 +916,25 @@ namespace SelleNor
             Utils.MemoField(TableName, "Notes");
             Utils.NumericField(TableName, "ReferenceID");
             Utils.NumericField(TableName, "ReferenceType");
+
+            // Columns the program's LINQ model maps on this table
+            Utils.TextField(TableName, "Category", 50);
+        }
+
+        /// <summary>
+        /// One row per program run, keyed by the machine's unique string.
+        /// </summary>
+        public void UsageStats()
+        {
+            TableName = "UsageStats";
+
+            Utils.CreateTable(TableName);
+
+            Utils.TextField(TableName, "UniqueID", 150);
+            Utils.DateField(TableName, "DateTimeLoad");
+            Utils.DateField(TableName, "DateTimeUnLoad");
+            Utils.BooleanField(TableName, "Sent");
+            Utils.TextField(TableName, "CategoryName", 50);
         }
 
         public void SetupConstraints()

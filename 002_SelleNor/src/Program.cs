@@ -68,6 +68,7 @@ namespace SelleNor
             ObjUpdater.ReturnInvoicesItems();
             ObjUpdater.ClassTrack();
             ObjUpdater.PopupMessages();
+            ObjUpdater.UsageStats();
             // Constraints come last so every parent and child table and key column already exists
             // when they are added.
             ObjUpdater.SetupConstraints();

@@ -46,7 +46,7 @@ namespace jalrano
                 strDateTime = strDateTime.Replace(":", "");
 
                 string strSourceDBLocation;   //Full file path of the database file
-                strSourceDBLocation = @"C:\SYSAFENApps\db\SYSAFENAppsfb.sdf";
+                strSourceDBLocation = @"C:\SYSAFENApps\db\SYSAFENAppsFO.sdf";
                 // Compares the whole string exactly, with no trimming or case folding, so only
                 // this exact value selects the file name in the db folder.
                 if (strAutoBackupLocation == @"C:\SYSAFENApps\db\backups\SYSAFENAppsfb.sdf")  //If loc is this then there is no path

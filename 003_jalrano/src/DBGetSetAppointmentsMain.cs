@@ -22,7 +22,7 @@ namespace jalrano
         /// </summary>
         public static System.Data.Linq.Table<AppointmentsMain> GetTable()
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             var thisTable = db.GetTable<AppointmentsMain>();
 
@@ -39,7 +39,7 @@ namespace jalrano
         public static AppointmentsMain GetInfoByID(int dbID)
         {
 
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             AppointmentsMain returnObject = db
                 .GetTable<AppointmentsMain>()
@@ -57,7 +57,7 @@ namespace jalrano
         /// </summary>
         public List<AppointmentsMain> GetListByStartDate(DateTime startDate)
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             List<AppointmentsMain> returnObject = db
                 .AppointmentsMain
@@ -75,7 +75,7 @@ namespace jalrano
         {
             DBGetSetResourcesMain objResourcesMain = new DBGetSetResourcesMain();
 
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             List<AppointmentsMain> returnObject = db
                 .AppointmentsMain
@@ -95,7 +95,7 @@ namespace jalrano
         public List<AppointmentsMain> GetListByStartDateAndStatus(DateTime startDate,int status)
         {
 
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             List<AppointmentsMain> returnObject = db
                 .AppointmentsMain
@@ -112,7 +112,7 @@ namespace jalrano
         public List<AppointmentsMain> GetListByRecurringIDAfterCurrentDate(int recurringID, DateTime dateClicked)
         {
 
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             List<AppointmentsMain> returnObject = db
                 .AppointmentsMain
@@ -131,7 +131,7 @@ namespace jalrano
         public List<AppointmentsMain> GetListByServiceCategory(int serviceCategoryID)
         {
 
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             List<AppointmentsMain> returnObject = db
                 .AppointmentsMain
@@ -168,7 +168,7 @@ namespace jalrano
             // whatever id was passed in, not a database key.
             int returnID = dbID;
 
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             // An ID with no matching row falls through to insert, so passing 0 or any unknown id
             // creates a new appointment. SingleOrDefault throws if two rows share the id, and this
@@ -271,7 +271,7 @@ namespace jalrano
             )
         {
 
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             AppointmentsMain dbObject = db
                 .GetTable<AppointmentsMain>()
@@ -305,7 +305,7 @@ namespace jalrano
             )
         {
 
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             AppointmentsMain dbObject = db
                 .GetTable<AppointmentsMain>()
@@ -345,7 +345,7 @@ namespace jalrano
             )
         {
 
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             AppointmentsMain dbObject = db
                 .GetTable<AppointmentsMain>()
@@ -403,7 +403,7 @@ namespace jalrano
         public void DeleteAppointmentByID(int dbID)
         {
 
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             // Linked service rows are removed first, in a separate context, before the appointment
             // itself. This runs outside the try, so an exception here reaches the caller and the
@@ -471,7 +471,7 @@ namespace jalrano
             )
         {
 
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             AppointmentsMain dbObject = db
                 .GetTable<AppointmentsMain>()
@@ -503,7 +503,7 @@ namespace jalrano
             )
         {
 
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             AppointmentsMain dbObject = db
                 .GetTable<AppointmentsMain>()
@@ -535,7 +535,7 @@ namespace jalrano
             )
         {
 
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             AppointmentsMain dbObject = db
                 .GetTable<AppointmentsMain>()
@@ -594,7 +594,7 @@ namespace jalrano
             )
         {
 
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             AppointmentsMain dbObject = db
                 .GetTable<AppointmentsMain>()

@@ -36,7 +36,7 @@ namespace jalrano
         /// </summary>
         public static System.Data.Linq.Table<CategoriesMain> GetTable()
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
             return db.GetTable<CategoriesMain>();
         }
 
@@ -49,7 +49,7 @@ namespace jalrano
         /// </summary>
         public static CategoriesMain GetInfoByID(int dbID)
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
             return db.GetTable<CategoriesMain>().Where(data => data.ID == dbID).FirstOrDefault();
         }
 
@@ -59,7 +59,7 @@ namespace jalrano
         /// </summary>
         public static CategoriesMain GetInfoByCategoryName(string categoryName)
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
             return db.GetTable<CategoriesMain>().Where(data => data.CategoryName == categoryName).FirstOrDefault();
         }
 
@@ -73,7 +73,7 @@ namespace jalrano
         /// </summary>
         public List<CategoriesMain> GetFullList(string findString)
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             if (string.IsNullOrEmpty(findString))
             {
@@ -101,7 +101,7 @@ namespace jalrano
         /// </summary>
         public List<CategoriesMain> GetListByCategoryType(int categoryType, string findString)
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             // 5 is used for service categories and 10 for product categories, as seeded in
             // Initialize.
@@ -134,7 +134,7 @@ namespace jalrano
         {
             int returnValue = dbID;
 
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             //check if an entry exists in the CategoriesMain table
             CategoriesMain category = db.GetTable<CategoriesMain>().Where(data => data.ID == dbID).SingleOrDefault();
@@ -212,7 +212,7 @@ namespace jalrano
         /// </summary>
         public void DeleteItem(int dbID)
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
             CategoriesMain category = db.GetTable<CategoriesMain>().Where(data => data.ID == dbID).SingleOrDefault();
 
             try

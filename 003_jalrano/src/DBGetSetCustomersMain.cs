@@ -13,13 +13,13 @@ namespace jalrano
 		/// </summary>
 		public static System.Data.Linq.Table<CustomersMain> GetTable()
 		{
-			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=YOUR_DB_PASSWORD");
+			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 			return dataClassesMainDataContext.GetTable<CustomersMain>();
 		}
 
 		public static CustomersMain GetInfoByID(int dbID)
 		{
-			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=YOUR_DB_PASSWORD");
+			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 			return (from data in dataClassesMainDataContext.GetTable<CustomersMain>()
 			where data.ID == dbID
 			select data).FirstOrDefault<CustomersMain>();
@@ -30,7 +30,7 @@ namespace jalrano
 		/// </summary>
 		public static CustomersMain GetInfoByLoginEmail(string emailAddress)
 		{
-			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=YOUR_DB_PASSWORD");
+			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 			return (from data in dataClassesMainDataContext.GetTable<CustomersMain>()
 			where data.Email == emailAddress
 			select data).FirstOrDefault<CustomersMain>();
@@ -42,7 +42,7 @@ namespace jalrano
 		/// </summary>
 		public List<CustomersMain> GetFullList(string findString)
 		{
-			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=YOUR_DB_PASSWORD");
+			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 			if (string.IsNullOrEmpty(findString))
 			{
 				var query = from data in dataClassesMainDataContext.CustomersMain
@@ -65,7 +65,7 @@ namespace jalrano
 		public int WriteDataMainAndGetID(int dbID, string firstName, string lastName, string street, string city, string state, string postalCode, string email, string phone1, string phone2, DateTime birthday, DateTime anniversary, DateTime specialDay, int genderenum, int ageGroupEnum, int skinTypeEnum)
 		{
 			int num = dbID;
-			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=YOUR_DB_PASSWORD");
+			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 			// SingleOrDefault throws outside the try if the ID is duplicated.
 			CustomersMain customersMain = (from data in dataClassesMainDataContext.GetTable<CustomersMain>()
 			where data.ID == dbID
@@ -140,7 +140,7 @@ namespace jalrano
 		/// </summary>
 		public void DeleteItem(int dbID)
 		{
-			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=YOUR_DB_PASSWORD");
+			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 			CustomersMain info = (from data in dataClassesMainDataContext.GetTable<CustomersMain>()
 			where data.ID == dbID
 			select data).SingleOrDefault<CustomersMain>();

@@ -13,7 +13,7 @@ namespace jalrano
 		/// </summary>
 		public static System.Data.Linq.Table<EmployeesServiceExclusions> GetTable()
 		{
-			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=YOUR_DB_PASSWORD");
+			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 			return dataClassesMainDataContext.GetTable<EmployeesServiceExclusions>();
 		}
 
@@ -23,7 +23,7 @@ namespace jalrano
 		/// </summary>
 		public static EmployeesServiceExclusions GetInfoByID(int dbID)
 		{
-			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=YOUR_DB_PASSWORD");
+			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 			return (from data in dataClassesMainDataContext.GetTable<EmployeesServiceExclusions>()
 			where data.ID == dbID
 			select data).FirstOrDefault<EmployeesServiceExclusions>();
@@ -34,7 +34,7 @@ namespace jalrano
 		/// </summary>
 		public List<EmployeesServiceExclusions> GetListByEmployeeID(int employeeID)
 		{
-			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=YOUR_DB_PASSWORD");
+			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 			var query = from data in dataClassesMainDataContext.EmployeesServiceExclusions
 			where data.EmployeeID == employeeID
 			select data;
@@ -50,7 +50,7 @@ namespace jalrano
 		public int WriteDataMainAndGetID(int dbID, int employeeID, int serviceID)
 		{
 			int num = dbID;
-			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=YOUR_DB_PASSWORD");
+			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 			// SingleOrDefault throws outside the try if more than one row shares the ID.
 			EmployeesServiceExclusions employeesServiceExclusions = (from data in dataClassesMainDataContext.GetTable<EmployeesServiceExclusions>()
 			where data.ID == dbID
@@ -96,7 +96,7 @@ namespace jalrano
 		/// </summary>
 		public void DeleteItem(int employeeID, int serviceID)
 		{
-			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext("Data Source=C:\\BBTApps\\db\\BBTAppsFO.sdf;Persist Security Info=False;Password=YOUR_DB_PASSWORD");
+			DataClassesMainDataContext dataClassesMainDataContext = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 			EmployeesServiceExclusions info = (from data in dataClassesMainDataContext.GetTable<EmployeesServiceExclusions>()
 			where data.EmployeeID == employeeID && data.ServiceID == serviceID
 			select data).SingleOrDefault<EmployeesServiceExclusions>();

@@ -18,7 +18,7 @@ namespace jalrano
 
         public static Table<SettingsMain> GetTable()
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
             return db.GetTable<SettingsMain>();
         }
 
@@ -28,7 +28,7 @@ namespace jalrano
         /// </summary>
         public static SettingsMain GetInfo()
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
             System.Data.Linq.Table<SettingsMain> dbSettings = db.GetTable<SettingsMain>();
             return dbSettings.Select(data => data).FirstOrDefault();
         }
@@ -39,7 +39,7 @@ namespace jalrano
         /// </summary>
         public void Initialize()
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             //check if an entry exists in the SettingsMain table
             // ReSharper disable once InconsistentNaming
@@ -137,7 +137,7 @@ namespace jalrano
         public void WriteMainData(string businessName, string street, string city, string state, string postalCode, string phone,
             string emailAddress, bool checkForUpdates, string autoBackupLocation)
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             // ReSharper disable once InconsistentNaming
             System.Data.Linq.Table<SettingsMain> dbSettingsMain = db.GetTable<SettingsMain>();
@@ -174,7 +174,7 @@ namespace jalrano
         /// </summary>
         public void WriteSchedulingData(int defaultApptIntervalEnum, int timeOffColor, int schedulerTheme)
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             // ReSharper disable once InconsistentNaming
             System.Data.Linq.Table<SettingsMain> dbSettingsMain = db.GetTable<SettingsMain>();
@@ -229,7 +229,7 @@ namespace jalrano
         /// </summary>
         public void WriteBusinessName(string businessName)
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
             System.Data.Linq.Table<SettingsMain> dbSettingsMain = db.GetTable<SettingsMain>();
             SettingsMain settingsMain = dbSettingsMain.Select(data => data).SingleOrDefault();
 

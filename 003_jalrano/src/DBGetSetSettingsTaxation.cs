@@ -17,13 +17,13 @@ namespace jalrano
 
         public static Table<SettingsTaxation> GetTable()
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
             return db.GetTable<SettingsTaxation>();
         }
 
         public static SettingsTaxation GetInfo()
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
             System.Data.Linq.Table<SettingsTaxation> dbSettings = db.GetTable<SettingsTaxation>();
             return dbSettings.Select(data => data).FirstOrDefault();
         }
@@ -34,7 +34,7 @@ namespace jalrano
         /// </summary>
         public void Initialize()
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             //check if an entry exists in the SettingsTaxation table
             // ReSharper disable once InconsistentNaming
@@ -109,7 +109,7 @@ namespace jalrano
         /// </summary>
         public void WriteData(int taxationType, decimal tax1Rate, decimal tax2Rate, string tax1Name, string tax2Name, bool secondTaxApplyOnFirstTax, bool twoLevelsTaxation)
         {
-            DataClassesMainDataContext db = new DataClassesMainDataContext("Data Source=C:\\CalvaTor\\db\\CalvaTorFO.sdf;Persist Security Info=False;Password=YOUR_DATABASE_PASSWORD");
+            DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             // ReSharper disable once InconsistentNaming
             System.Data.Linq.Table<SettingsTaxation> dbSettingsTaxation = db.GetTable<SettingsTaxation>();

@@ -12,7 +12,7 @@ namespace jalrano
         {
 
             //Opens connection to the database
-            var db = new DataClassesMainDataContext("Data Source=C:\\SYSAFENApps\\db\\SYSAFENAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            var db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             return db.GetTable<UsageStats>();
         }
@@ -21,7 +21,7 @@ namespace jalrano
         {
 
             //Opens connection to the database
-            var db = new DataClassesMainDataContext("Data Source=C:\\SYSAFENApps\\db\\SYSAFENAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            var db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             // query database 
             return db.GetTable<UsageStats>().Where(data => data.ID == dbID).FirstOrDefault();
@@ -31,7 +31,7 @@ namespace jalrano
         {
 
             //Opens connection to the database
-            var db = new DataClassesMainDataContext("Data Source=C:\\SYSAFENApps\\db\\SYSAFENAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            var db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
             IQueryable<UsageStats> q = from data in db.GetTable<UsageStats>() select data;
 
             return q.FirstOrDefault();
@@ -40,7 +40,7 @@ namespace jalrano
         public List<UsageStats> GetFullList(string findString)
         {
 
-            var db = new DataClassesMainDataContext("Data Source=C:\\SYSAFENApps\\db\\SYSAFENAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            var db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
             List<UsageStats> usageStats;
 
             if (string.IsNullOrEmpty(findString))
@@ -65,7 +65,7 @@ namespace jalrano
         {
 
             //Opens connection to the database
-            var db = new DataClassesMainDataContext("Data Source=C:\\SYSAFENApps\\db\\SYSAFENAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            var db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             IQueryable<UsageStats> q = from data in db.UsageStats select data;
 
@@ -77,7 +77,7 @@ namespace jalrano
         public void WriteDataMain(string uniqueID, DateTime dateTimeLoad, DateTime dateTimeUnload)
         {
             //Opens connection to the database
-            var db = new DataClassesMainDataContext("Data Source=C:\\SYSAFENApps\\db\\SYSAFENAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            var db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
          
             try
             {
@@ -104,7 +104,7 @@ namespace jalrano
         {
 
             //Opens connection to the database
-            var db = new DataClassesMainDataContext("Data Source=C:\\SYSAFENApps\\db\\SYSAFENAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            var db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
 
             UsageStats dbInfoToDelete = db.GetTable<UsageStats>().Where(data => data.ID == dbID).SingleOrDefault();
             try

@@ -56,7 +56,7 @@ namespace jalrano
             try
             {
                 //Opens connection to the database
-                SqlCeConnection con = new SqlCeConnection("Data Source=C:\\SYSAFENApps\\db\\SYSAFENAppsFO.sdf;Persist Security Info=False;Password=<password>");
+                SqlCeConnection con = new SqlCeConnection(PublicVars.PublicConnectionString);
                 
                 con.Open();
                 //Gets data from the passed SQL query
@@ -110,7 +110,7 @@ namespace jalrano
         {
 
             //Opens connection to the database
-            SqlCeConnection con = new SqlCeConnection("Data Source=C:\\SYSAFENApps\\db\\SYSAFENAppsFO.sdf;Persist Security Info=False;Password=<password>");
+            SqlCeConnection con = new SqlCeConnection(PublicVars.PublicConnectionString);
             con.Open();
             return con;
 
