@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// The tests call the program's internal data classes.
+[assembly: InternalsVisibleTo("Tests")]
