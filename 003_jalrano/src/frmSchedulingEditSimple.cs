@@ -5,8 +5,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using MindFusion.Common;
-using MindFusion.Scheduling;
 using Microsoft.VisualBasic;
 namespace jalrano
 {

@@ -2,8 +2,6 @@ using Microsoft.VisualBasic;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MindFusion.Scheduling.WinForms;
-using MindFusion.Scheduling;
 using System.Data.SqlServerCe;
 
 namespace jalrano
