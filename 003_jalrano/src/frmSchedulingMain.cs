@@ -191,9 +191,9 @@ namespace jalrano
             DBGetSetCustomersMain objCustomers = new DBGetSetCustomersMain();
             AppointmentMethods objAppointmentMethods = new AppointmentMethods();
 
-            try
+            foreach (AppointmentsMain objAppt in objAppointments.GetListByStartDate(dtpDate.Value.Date))
             {
-                foreach (AppointmentsMain objAppt in objAppointments.GetListByStartDate(dtpDate.Value.Date))
+                try
                 {
                     int col = GetResourceColumn(objAppt.ResourceID.GetValueOrDefault());
                     if (col < 0)
@@ -228,10 +228,10 @@ namespace jalrano
                         cell.Value = i == row ? text : string.Empty;
                     }
                 }
-            }
-            catch (Exception ex)
-            {
-                PublicVars.PublicErrorLog.LogError(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name.ToString(), ex.Message.ToString());
+                catch (Exception ex)
+                {
+                    PublicVars.PublicErrorLog.LogError(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name.ToString(), ex.Message.ToString());
+                }
             }
         }
 
