@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-
+using Sulu;
 
 namespace jalrano
 {
@@ -751,7 +751,7 @@ namespace jalrano
 			AppointmentMethods myAppointmentMethods = new AppointmentMethods();
 			// The total for the appointment is read back from the database, so it covers every
 			// stored service.
-			cmbAppointmentLength.SelectedItem = myAppointmentMethods.GetTotalDuration(AppointmentID).ToString();
+			cmbAppointmentLength.SelectedItem = myAppointmentMethods.GetTotalDuration(AppointmentID);
 		}
 
 

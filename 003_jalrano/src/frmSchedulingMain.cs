@@ -151,8 +151,14 @@ namespace jalrano
         /// </summary>
         private void SetupResources()
         {
+            // The employee quick-add sets the list to employees; until a list is chosen, employees.
+            int resourceListType = Properties.Settings.Default.DefaultResourceEnum;
+            if (resourceListType == (int)EnumsMain.ResourceListType.None)
+            {
+                resourceListType = (int)EnumsMain.ResourceListType.Employees;
+            }
             AppointmentMethods objAppointmentMethods = new AppointmentMethods();
-            objAppointmentMethods.SetupTmpResourcesTable(Properties.Settings.Default.DefaultResourceEnum);
+            objAppointmentMethods.SetupTmpResourcesTable(resourceListType);
 
             DBGetSetTmpAppointmentResources objTmpResources = new DBGetSetTmpAppointmentResources();
             foreach (TmpAppointmentResources objResource in objTmpResources.GetFullList(string.Empty))
