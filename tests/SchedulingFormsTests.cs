@@ -25,6 +25,7 @@ namespace Tests
         static void Setup()
         {
             TestDatabase.Create();
+            new DBGetSetSettingsMain().Initialize();
             Scalar("INSERT INTO CategoriesMain (CategoryName, CategoryType, Color) VALUES ('Hair', 5, -16776961)");
             Scalar("INSERT INTO CustomersMain (FirstName, LastName, FullName) VALUES ('Bea', 'Client', 'Bea Client')");
             foreach (var name in new[] { "Ann Stylist", "Bob Barber" })
@@ -63,6 +64,8 @@ namespace Tests
             int row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToDateTime(r.Cells[0].Value).TimeOfDay == TimeSpan.Parse(time)).Index;
             return grid[col, row];
         }
+
+        static void Dbg(Action a) { try { a(); } catch (Exception ex) { System.IO.File.WriteAllText("/tmp/sched/fail.txt", ex.ToString()); throw; } }
 
         static void Pick(Form calendar, string resource, string time)
         {
@@ -128,7 +131,7 @@ namespace Tests
         public void SimpleAppointmentIsMovedResizedMarkedAndDeletedAndTimeOffIsSet()
         {
             Setup();
-            UI.Expect<frmSchedulingMain>(f =>
+            UI.Expect<frmSchedulingMain>(f => Dbg(() =>
             {
                 Pick(f, "Ann Stylist", "09:00");
                 UI.Expect<frmSchedulingEditSimple>(s =>
@@ -174,7 +177,7 @@ namespace Tests
                 UI.Click(f, "btnDelete");
                 Assert.Null(Cell(f, "Bob Barber", "14:00").Tag);
                 f.Close();
-            });
+            }));
             UI.Run(() => new frmSchedulingMain().ShowDialog());
 
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM AppointmentsMain")));

@@ -245,8 +245,8 @@ namespace jalrano
         }
 
         /// <summary>
-        /// The parsed date and time and the time-off color are not used; the write passes ID 0
-        /// together with the duration and the text "Time Off".
+        /// Writes the time off as a new appointment with no customer, in the time-off colour, with
+        /// the duration and the text "Time Off". The parsed time is not used.
         /// </summary>
         public void SetTimeOff(int duration, DateTime startDate, string startTime, int resourceID, string resourceName)
         {   
@@ -260,7 +260,7 @@ namespace jalrano
             tm = System.Convert.ToDateTime(startTime);
 
             DBGetSetAppointmentsMain DBWriter = new DBGetSetAppointmentsMain();
-            DBWriter.ModifyAppointment(0, 0, string.Empty, 0, duration, 0, "Time Off");
+            DBWriter.WriteDataAndGetID(0, dt, startTime, 0, string.Empty, resourceID, intTimeOffColor, duration, 0, 5, false, 0, string.Empty, "Time Off", false, 0);
         }
 
         /// <summary>

@@ -32,6 +32,7 @@ namespace jalrano
 			StartDate = startDate;
 			StartTime = startTime;
 			ResourceName = resourceName;
+			ResourceID = new DBGetSetResourcesMain().GetResourceIDByName(resourceName);
 			
 		}
 		
