@@ -50,6 +50,12 @@ namespace Tests
             Assert.Equal(75, Convert.ToInt32(Scalar("SELECT SUM(ServiceMinutes) FROM ItemsMain WHERE ItemType = 10")));
         }
 
+        /// <summary>Opens the calendar as the main window's Scheduling button does.</summary>
+        static void ShowCalendar()
+        {
+            using (var calendar = new frmSchedulingMain()) calendar.ShowDialog();
+        }
+
         static void Select(Form form, string combo, string text)
         {
             var box = UI.Get<ComboBox>(form, combo);
@@ -64,8 +70,6 @@ namespace Tests
             int row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToDateTime(r.Cells[0].Value).TimeOfDay == TimeSpan.Parse(time)).Index;
             return grid[col, row];
         }
-
-        static void Dbg(Action a) { try { a(); } catch (Exception ex) { System.IO.File.WriteAllText("/tmp/sched/fail.txt", ex.ToString()); throw; } }
 
         static void Pick(Form calendar, string resource, string time)
         {
@@ -117,9 +121,19 @@ namespace Tests
                 Assert.Equal(Cell(f, "Ann Stylist", "10:00").Tag, Cell(f, "Ann Stylist", "11:00").Tag);
                 Assert.Null(Cell(f, "Ann Stylist", "11:15").Tag);
                 Assert.Equal(-16776961, Cell(f, "Ann Stylist", "10:30").Style.BackColor.ToArgb());
+
+                // opened again, it shows what was booked and saves unchanged
+                UI.Expect<frmSchedulingEdit>(e =>
+                {
+                    Assert.Equal("Cara New", UI.Get<ComboBox>(e, "cmbCustomerName").Text);
+                    Assert.Equal("75", UI.Get<ComboBox>(e, "cmbAppointmentLength").Text);
+                    UI.Click(e, "btnSaveAndClose");
+                });
+                UI.Click(f, "btnEdit");
+                Assert.Equal("Cara New", Cell(f, "Ann Stylist", "10:00").Value);
                 f.Close();
             });
-            UI.Run(() => new frmSchedulingMain().ShowDialog());
+            UI.Run(ShowCalendar);
 
             Assert.Equal(75, Scalar("SELECT Length FROM AppointmentsMain"));
             Assert.Equal(Scalar("SELECT ID FROM CustomersMain WHERE FullName = 'Cara New'"), Scalar("SELECT CustomerID FROM AppointmentsMain"));
@@ -131,7 +145,7 @@ namespace Tests
         public void SimpleAppointmentIsMovedResizedMarkedAndDeletedAndTimeOffIsSet()
         {
             Setup();
-            UI.Expect<frmSchedulingMain>(f => Dbg(() =>
+            UI.Expect<frmSchedulingMain>(f =>
             {
                 Pick(f, "Ann Stylist", "09:00");
                 UI.Expect<frmSchedulingEditSimple>(s =>
@@ -177,8 +191,8 @@ namespace Tests
                 UI.Click(f, "btnDelete");
                 Assert.Null(Cell(f, "Bob Barber", "14:00").Tag);
                 f.Close();
-            }));
-            UI.Run(() => new frmSchedulingMain().ShowDialog());
+            });
+            UI.Run(ShowCalendar);
 
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM AppointmentsMain")));
             Assert.Equal(120, Scalar("SELECT Length FROM AppointmentsMain WHERE CustomerID = 0 AND ServiceDescription = 'Time Off'"));
@@ -215,7 +229,7 @@ namespace Tests
                 Assert.Null(Cell(f, "Bob Barber", "13:00").Tag);
                 f.Close();
             });
-            UI.Run(() => new frmSchedulingMain().ShowDialog());
+            UI.Run(ShowCalendar);
 
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM AppointmentsMain")));
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM AppointmentsRecurring")));
@@ -239,7 +253,7 @@ namespace Tests
                 UI.Click(f, "btnAdd");
                 f.Close();
             });
-            UI.Run(() => new frmSchedulingMain().ShowDialog());
+            UI.Run(ShowCalendar);
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM AppointmentsMain")));
         }
     }

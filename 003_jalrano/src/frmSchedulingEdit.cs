@@ -115,7 +115,7 @@ namespace jalrano
 				cmbCustomerName.Text = AM.CustomersMain.FullName;
 				cmbService.Text = AS.ItemsMain.ItemName;
 
-				cmbAppointmentLength.SelectedItem = AM.Length.Value.ToString();
+				cmbAppointmentLength.SelectedItem = AM.Length.Value;
 				txtNotes.Text = AM.Notes;
 				// The nullable values are read with .Value. A null throws, and the fields after it
 				// keep their earlier values.
