@@ -1031,5 +1031,158 @@ namespace SelleNor
             Utils.MemoField(TableName, "Details");
 
         }
+
+        /// <summary>
+        /// Footer text and font size per printed document, read by the report forms (ShopReporting).
+        /// </summary>
+        public void SettingsFooters()
+        {
+            TableName = "SettingsFooters";
+            Utils.CreateTable(TableName);
+            Utils.MemoField(TableName, "Estimate1Text");
+            Utils.NumericField(TableName, "Estimate1FontSize");
+            Utils.MemoField(TableName, "Estimate2Text");
+            Utils.NumericField(TableName, "Estimate2FontSize");
+            Utils.MemoField(TableName, "WorkOrder1Text");
+            Utils.NumericField(TableName, "WorkOrder1FontSize");
+            Utils.MemoField(TableName, "WorkOrder2Text");
+            Utils.NumericField(TableName, "WorkOrder2FontSize");
+            Utils.MemoField(TableName, "Invoice1Text");
+            Utils.NumericField(TableName, "Invoice1FontSize");
+            Utils.MemoField(TableName, "Invoice2Text");
+            Utils.NumericField(TableName, "Invoice2FontSize");
+            Utils.MemoField(TableName, "PartialPayment1Text");
+            Utils.NumericField(TableName, "PartialPayment1FontSize");
+            Utils.MemoField(TableName, "Return1Text");
+            Utils.NumericField(TableName, "Return1FontSize");
+            Utils.MemoField(TableName, "CustomerStatement1Text");
+            Utils.NumericField(TableName, "CustomerStatement1FontSize");
+            Utils.MemoField(TableName, "CounterSale1Text");
+            Utils.NumericField(TableName, "CounterSale1FontSize");
+            Utils.MemoField(TableName, "PurchaseOrder1Text");
+            Utils.NumericField(TableName, "PurchaseOrder1FontSize");
+        }
+
+        /// <summary>
+        /// The partial payment receipt as printed, read by the PartialPaymentReceipt report.
+        /// </summary>
+        public void rptPartialPaymentReceipt()
+        {
+            TableName = "rptPartialPaymentReceipt";
+            Utils.CreateTable(TableName);
+            Utils.TextField(TableName, "CompanyName", 100);
+            Utils.TextField(TableName, "CompanyStreet", 100);
+            Utils.TextField(TableName, "CompanyCityStatePostal", 100);
+            Utils.TextField(TableName, "CustomerName", 100);
+            Utils.TextField(TableName, "CustomerStreet", 100);
+            Utils.TextField(TableName, "CustomerCityStatePostal", 100);
+            Utils.NumericField(TableName, "InvoiceNumber");
+            Utils.DateField(TableName, "SaleDate");
+            Utils.DateField(TableName, "PaymentDate");
+            Utils.CurrencyField(TableName, "TTLInvoiceAmount");
+            Utils.CurrencyField(TableName, "TTLPaymentAmount");
+            Utils.CurrencyField(TableName, "TTLAmountRemaining");
+            Utils.NumericField(TableName, "ReportNumber");
+            Utils.MemoField(TableName, "Logo1");
+            Utils.MemoField(TableName, "Logo2");
+        }
+
+        /// <summary>
+        /// The estimate or invoice header as printed, read by the EstInv report forms.
+        /// </summary>
+        public void rptInvoiceAllMain()
+        {
+            TableName = "rptInvoiceAllMain";
+            Utils.CreateTable(TableName);
+            Utils.TextField(TableName, "DatePrinted", 50);
+            Utils.TextField(TableName, "BusinessName", 100);
+            Utils.TextField(TableName, "BusinessStreet", 50);
+            Utils.TextField(TableName, "BusinessCityStatePostalCode", 250);
+            Utils.TextField(TableName, "BusinessPhoneFax", 50);
+            Utils.TextField(TableName, "BusinessEmailAddress", 50);
+            Utils.TextField(TableName, "BusinessWebsite", 50);
+            Utils.TextField(TableName, "CustomerName", 50);
+            Utils.TextField(TableName, "CustomerStreet", 50);
+            Utils.TextField(TableName, "CustomerCityStatePostalCode", 250);
+            Utils.TextField(TableName, "CustomerEmail", 50);
+            Utils.TextField(TableName, "CustomerPhone", 50);
+            Utils.TextField(TableName, "EmployeeName", 100);
+            Utils.TextField(TableName, "EquipmentName", 50);
+            Utils.TextField(TableName, "EIN", 50);
+            Utils.TextField(TableName, "TagNumber", 50);
+            Utils.TextField(TableName, "RunTimePrevious", 50);
+            Utils.TextField(TableName, "RunTimeCurrent", 50);
+            Utils.CurrencyField(TableName, "TTLLabor");
+            Utils.CurrencyField(TableName, "TTLParts");
+            Utils.CurrencyField(TableName, "TTLSublets");
+            Utils.CurrencyField(TableName, "TTLFuelOil");
+            Utils.CurrencyField(TableName, "TTLMiscItems");
+            Utils.CurrencyField(TableName, "TTLOther");
+            Utils.CurrencyField(TableName, "TTLShopMats");
+            Utils.CurrencyField(TableName, "TTLFees");
+            Utils.CurrencyField(TableName, "TTLTax1");
+            Utils.CurrencyField(TableName, "TTLTax2");
+            Utils.CurrencyField(TableName, "TTLTTL");
+            Utils.TextField(TableName, "Tax1Name", 50);
+            Utils.TextField(TableName, "Tax2Name", 50);
+            Utils.MemoField(TableName, "Footer");
+            Utils.MemoField(TableName, "Footer2");
+            Utils.TextField(TableName, "PaidText", 50);
+            Utils.NumericField(TableName, "OrderNumber");
+            Utils.MemoField(TableName, "Notes");
+            Utils.TextField(TableName, "EstInvHeader1", 50);
+            Utils.NumericField(TableName, "OrderID");
+            Utils.TextField(TableName, "OrderType", 50);
+            Utils.MemoField(TableName, "WarrantyInfo");
+            Utils.TextField(TableName, "IntendedPaymentMethod", 50);
+            Utils.MemoField(TableName, "Logo1Location");
+            Utils.MemoField(TableName, "Logo2Location");
+            Utils.MemoField(TableName, "Complaint");
+        }
+
+        /// <summary>
+        /// The labour and sublet lines of the printed estimate or invoice.
+        /// </summary>
+        public void rptInvoiceAllItemsLaborSublets()
+        {
+            TableName = "rptInvoiceAllItemsLaborSublets";
+            Utils.CreateTable(TableName);
+            Utils.NumericField(TableName, "ItemType");
+            Utils.NumericDecimalField(TableName, "Qty");
+            Utils.TextField(TableName, "ItemCode", 50);
+            Utils.TextField(TableName, "ItemName", 50);
+            Utils.CurrencyField(TableName, "SinglePrice");
+            Utils.CurrencyField(TableName, "ExtendedPrice");
+        }
+
+        /// <summary>
+        /// The parts and miscellaneous lines of the printed estimate or invoice.
+        /// </summary>
+        public void rptInvoiceAllItemsPartsMiscItems()
+        {
+            TableName = "rptInvoiceAllItemsPartsMiscItems";
+            Utils.CreateTable(TableName);
+            Utils.NumericField(TableName, "ItemType");
+            Utils.NumericDecimalField(TableName, "Qty");
+            Utils.TextField(TableName, "ItemCode", 50);
+            Utils.TextField(TableName, "ItemName", 50);
+            Utils.CurrencyField(TableName, "SinglePrice");
+            Utils.CurrencyField(TableName, "ExtendedPrice");
+        }
+
+        /// <summary>
+        /// All lines of the printed estimate or invoice, read by the narrow report's items subreport.
+        /// </summary>
+        public void RptInvoiceAllItems()
+        {
+            TableName = "RptInvoiceAllItems";
+            Utils.CreateTable(TableName);
+            Utils.NumericField(TableName, "ItemType");
+            Utils.NumericDecimalField(TableName, "Qty");
+            Utils.TextField(TableName, "ItemCode", 50);
+            Utils.TextField(TableName, "ItemName", 50);
+            Utils.CurrencyField(TableName, "SinglePrice");
+            Utils.CurrencyField(TableName, "ExtendedPrice");
+        }
     }
 }

@@ -68,6 +68,12 @@ namespace SelleNor
             ObjUpdater.ReturnInvoicesItems();
             ObjUpdater.ClassTrack();
             ObjUpdater.PopupMessages();
+            ObjUpdater.SettingsFooters();
+            ObjUpdater.rptPartialPaymentReceipt();
+            ObjUpdater.rptInvoiceAllMain();
+            ObjUpdater.rptInvoiceAllItemsLaborSublets();
+            ObjUpdater.rptInvoiceAllItemsPartsMiscItems();
+            ObjUpdater.RptInvoiceAllItems();
             // Constraints come last so every parent and child table and key column already exists
             // when they are added.
             ObjUpdater.SetupConstraints();
