@@ -277,6 +277,8 @@ namespace System.Data.SqlServerCe
         {
             SelectCommand = new SqlCeCommand(selectCommandText, connection);
         }
+        public SqlCeDataAdapter(string selectCommandText, string selectConnectionString)
+            : this(selectCommandText, new SqlCeConnection(selectConnectionString)) { }
 
         // Fills a table named "Table" (as SQL Server Compact's adapter does) with the rows of the select.
         public override int Fill(DataSet dataSet)
