@@ -1184,5 +1184,19 @@ namespace SelleNor
             Utils.CurrencyField(TableName, "SinglePrice");
             Utils.CurrencyField(TableName, "ExtendedPrice");
         }
+
+        /// <summary>
+        /// The fees charged on an order, summed by the report library's OrderTotals with their taxes.
+        /// </summary>
+        public void OrdersFees()
+        {
+            TableName = "OrdersFees";
+            Utils.CreateTable(TableName);
+            Utils.NumericField(TableName, "OrderID");
+            Utils.TextField(TableName, "FeeName", 50);
+            Utils.CurrencyField(TableName, "Amount");
+            Utils.CurrencyField(TableName, "Tax1");
+            Utils.CurrencyField(TableName, "Tax2");
+        }
     }
 }

@@ -74,6 +74,7 @@ namespace SelleNor
             ObjUpdater.rptInvoiceAllItemsLaborSublets();
             ObjUpdater.rptInvoiceAllItemsPartsMiscItems();
             ObjUpdater.RptInvoiceAllItems();
+            ObjUpdater.OrdersFees();
             // Constraints come last so every parent and child table and key column already exists
             // when they are added.
             ObjUpdater.SetupConstraints();
