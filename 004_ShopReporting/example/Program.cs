@@ -87,10 +87,11 @@ namespace ShopReportingExample
                     today, 1, 1001, false);
                 int orderID = Convert.ToInt32(new SqlCeCommand("SELECT CONVERT(Int,@@IDENTITY) AS [value]", connection).ExecuteScalar());
                 Run(connection, "INSERT INTO OrdersItems (OrderID, CreatedDateTime, ItemCode, ItemName, ItemType, SinglePrice, Tax1, Tax2, Qty, SingleCost) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9)",
-                    orderID, today, "BP-100", "Brake pads", 5, 80m, 4m, 5.6m, 1, 45m);
+                    orderID, today, "BP-100", "Brake pads", 5, 80m, 4m, 5.5m, 1, 45m);
                 Run(connection, "INSERT INTO OrdersItems (OrderID, CreatedDateTime, ItemCode, ItemName, ItemType, SinglePrice, Tax1, Tax2, Qty, SingleCost) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9)",
                     orderID, today, "LB-1", "Replace front brake pads", 10, 50m, 2.5m, 3.5m, 1, 0m);
-                // (the fee row follows when the OrdersFees table is known)
+                Run(connection, "INSERT INTO OrdersFees (OrderID, FeeName, Amount, Tax1, Tax2) VALUES (@p0, @p1, @p2, @p3, @p4)",
+                    orderID, "Disposal fee", 10m, 0.5m, 0.75m);
                 return orderID;
             }
         }
