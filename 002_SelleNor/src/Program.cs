@@ -68,6 +68,7 @@ namespace SelleNor
             ObjUpdater.ReturnInvoicesItems();
             ObjUpdater.ClassTrack();
             ObjUpdater.PopupMessages();
+            ObjUpdater.UsageStats();
             ObjUpdater.SettingsFooters();
             ObjUpdater.rptPartialPaymentReceipt();
             ObjUpdater.rptInvoiceAllMain();
