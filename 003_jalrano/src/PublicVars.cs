@@ -63,5 +63,25 @@ namespace jalrano
         public static ErrorLog PublicErrorLog = new ErrorLog();
         public static FormattingMethods FormattingMethods = new FormattingMethods();
         public static int ApplicationNameEnum = (int)EnumsActivations.ApplicationName.FocusBookings2017;
+
+        /// <summary>
+        /// The report types of the report library (004_ShopReporting); the values are those of its
+        /// EnumsMain.FooterTypes. PartialWOInvoice has no footer of its own (EstInvWide1 gives it the
+        /// Estimate footer) and takes the next free value.
+        /// </summary>
+        public enum EnumReport
+        {
+            CounterSale = 5,
+            Return = 10,
+            Estimate = 15,
+            Estimate2 = 16,
+            WorkOrder = 20,
+            WorkOrder2 = 25,
+            Invoice1 = 30,
+            Invoice2 = 31,
+            CustomerStatement = 35,
+            PartialPayment = 40,
+            PartialWOInvoice = 45
+        }
     }
 }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using System.Data.SqlServerCe;
 using System.Reflection;
+using jalrano;
 
 namespace ShopReporting
 {

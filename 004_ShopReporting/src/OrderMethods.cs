@@ -2,6 +2,7 @@ using System;
 using System.Data.Common;
 using System.Data.SqlServerCe;
 using System.Reflection;
+using jalrano;
 
 namespace ShopReporting
 {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using System.Data.SqlServerCe;
 using System.Reflection;
+using jalrano;
 
 namespace ShopReporting.Estinv.NarrowCombined
 {

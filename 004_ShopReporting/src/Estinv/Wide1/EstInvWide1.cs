@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using System.Data.SqlServerCe;
+using jalrano;
 
 namespace ShopReporting.Estinv.Wide1
 {
