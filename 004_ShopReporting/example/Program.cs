@@ -1,8 +1,8 @@
 // The caller's part for the report forms of 004_ShopReporting, which nothing in the scheduling program
 // opens. Run in an empty folder: it makes the database there with the setup program (SelleNor.exe),
 // stages one customer estimate (parts, labour, a fee) and one partial payment with parameterized SQL,
-// prints the order's totals (OrderTotals), then opens each report form in turn and prints what its
-// report viewer shows. With --auto each form closes by itself once shown.
+// prints the order's totals (OrderTotals), which the printed estimate and receipt then carry, opens each
+// report form in turn and prints what its report viewer shows. With --auto each form closes by itself once shown.
 using System;
 using System.Data.Common;
 using System.Data.SqlServerCe;

@@ -93,9 +93,9 @@ namespace Microsoft.Reporting.WinForms
         }
 
         public LocalReport LocalReport { get { return localReport; } }
-        public DisplayMode DisplayMode { get; private set; }
+        DisplayMode displayMode;
 
-        public void SetDisplayMode(DisplayMode mode) { DisplayMode = mode; }
+        public void SetDisplayMode(DisplayMode mode) { displayMode = mode; }
 
         public void RefreshReport()
         {
