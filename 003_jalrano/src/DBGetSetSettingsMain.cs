@@ -79,11 +79,13 @@ namespace jalrano
                     // ReSharper disable once StringLiteralTypo
                     newSettings.AutoBackupLocation = "c:\\calvator\\db\\backups";
                     // The scheduling values are set only when the row is created; the reset branch
-                    // below leaves TimeOffColor, SchedulerTheme and DefaultApptIntervalEnum as
-                    // they were.
+                    // below leaves TimeOffColor, SchedulerTheme, DefaultApptIntervalEnum and the
+                    // workday (8:00 AM for 9 hours) as they were.
                     newSettings.TimeOffColor = 0;
                     newSettings.SchedulerTheme = 5;
                     newSettings.DefaultApptIntervalEnum = 15;
+                    newSettings.WorkdayStartTime = "8:00 AM";
+                    newSettings.WorkdayLength = 9;
 
                     dbSettm.InsertOnSubmit(newSettings);
                     dbSettm.Context.SubmitChanges();
@@ -248,7 +250,7 @@ namespace jalrano
 
         /// <summary>
         /// Returns the stored text unchanged, which may be null if the column was never set;
-        /// Initialize does not set it.
+        /// Initialize sets it only when it creates the row.
         /// </summary>
         public string GetWorkdayStartTime()
         {

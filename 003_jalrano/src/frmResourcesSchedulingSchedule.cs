@@ -240,7 +240,7 @@ namespace jalrano
         {
             DBGetSetSettingsMain objSettingsMain = new DBGetSetSettingsMain();
             WorkdayStartTime = objSettingsMain.GetWorkdayStartTime();
-            WorkdayEndTime= objSettingsMain.GetWorkdayStartTime();
+            WorkdayEndTime= objSettingsMain.GetWorkdayEndTime();
 
            
             cmbSunStartTime.Items.Clear();
@@ -937,6 +937,7 @@ namespace jalrano
             chkSatWork.Size = new Size(15, 14);
             chkSatWork.TabIndex = 29;
             chkSatWork.UseVisualStyleBackColor = true;
+            chkSatWork.CheckedChanged += new EventHandler(chkSatWork_CheckedChanged);
             // 
             // chkFriWork
             // 
@@ -946,6 +947,7 @@ namespace jalrano
             chkFriWork.Size = new Size(15, 14);
             chkFriWork.TabIndex = 28;
             chkFriWork.UseVisualStyleBackColor = true;
+            chkFriWork.CheckedChanged += new EventHandler(chkFriWork_CheckedChanged);
             // 
             // chkThursWork
             // 
@@ -955,6 +957,7 @@ namespace jalrano
             chkThursWork.Size = new Size(15, 14);
             chkThursWork.TabIndex = 27;
             chkThursWork.UseVisualStyleBackColor = true;
+            chkThursWork.CheckedChanged += new EventHandler(chkThursWork_CheckedChanged);
             // 
             // chkWedWork
             // 
@@ -964,6 +967,7 @@ namespace jalrano
             chkWedWork.Size = new Size(15, 14);
             chkWedWork.TabIndex = 26;
             chkWedWork.UseVisualStyleBackColor = true;
+            chkWedWork.CheckedChanged += new EventHandler(chkWedWork_CheckedChanged);
             // 
             // chkTuesWork
             // 
@@ -973,6 +977,7 @@ namespace jalrano
             chkTuesWork.Size = new Size(15, 14);
             chkTuesWork.TabIndex = 25;
             chkTuesWork.UseVisualStyleBackColor = true;
+            chkTuesWork.CheckedChanged += new EventHandler(chkTuesWork_CheckedChanged);
             // 
             // chkMonWork
             // 
@@ -982,6 +987,7 @@ namespace jalrano
             chkMonWork.Size = new Size(15, 14);
             chkMonWork.TabIndex = 24;
             chkMonWork.UseVisualStyleBackColor = true;
+            chkMonWork.CheckedChanged += new EventHandler(chkMonWork_CheckedChanged);
             // 
             // chkSunWork
             // 
@@ -991,6 +997,7 @@ namespace jalrano
             chkSunWork.Size = new Size(15, 14);
             chkSunWork.TabIndex = 23;
             chkSunWork.UseVisualStyleBackColor = true;
+            chkSunWork.CheckedChanged += new EventHandler(chkSunWork_CheckedChanged);
             // 
             // cmbSatEndTime
             // 

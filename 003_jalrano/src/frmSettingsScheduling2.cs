@@ -9,10 +9,6 @@ using System.Drawing;
 
 using System.Windows.Forms;
 
-using MindFusion.Scheduling;
-
-using MindFusion.Scheduling.WinForms;
-
 using System.Reflection;
 
 
@@ -76,7 +72,7 @@ namespace jalrano
 
             try
             {
-                fb2017.SettingsMain theseSettings = DBGetSetSettingsMain.GetInfo();
+                SettingsMain theseSettings = DBGetSetSettingsMain.GetInfo();
 
                 // FindStringExact matches on the enum name and returns -1 when nothing matches,
                 // leaving no theme selected. PassValidations then blocks saving until one is
@@ -85,6 +81,7 @@ namespace jalrano
                 // On a DropDownList, setting Text selects the matching item, which raises
                 // SelectedIndexChanged and sets DefaultApptInterval.
                 cmbDefaultApptInterval.Text = GetDefaultApptIntervalText(theseSettings.DefaultApptIntervalEnum.Value);
+                TimeOffColor = OriginalTimeOffColor = theseSettings.TimeOffColor.Value;
                 picTimeOffColor.BackColor = Color.FromArgb(TimeOffColor);
             }
             catch (Exception ex)
