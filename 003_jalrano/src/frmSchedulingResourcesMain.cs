@@ -19,34 +19,34 @@ namespace jalrano
         internal System.Windows.Forms.Button btnDelete;
         internal System.Windows.Forms.Button btnSchedule;
         internal System.Windows.Forms.Label lblFind;
-        private System.Windows.Forms.TextBox txtFind;
+        internal System.Windows.Forms.TextBox txtFind;
         internal System.Windows.Forms.Button btnFind;
         internal System.Windows.Forms.Button btnClose;
         internal System.Windows.Forms.DataGridView DataGridView1;
         internal System.Windows.Forms.GroupBox grpDetails;
         internal System.Windows.Forms.Label lblResourceName;
-        private System.Windows.Forms.TextBox txtResourceName;
+        internal System.Windows.Forms.TextBox txtResourceName;
         internal System.Windows.Forms.Label lblFirstName;
-        private System.Windows.Forms.TextBox txtFirstName;
+        internal System.Windows.Forms.TextBox txtFirstName;
         internal System.Windows.Forms.Label lblLastName;
-        private System.Windows.Forms.TextBox txtLastName;
+        internal System.Windows.Forms.TextBox txtLastName;
         internal System.Windows.Forms.Label lblStreet;
-        private System.Windows.Forms.TextBox txtStreet;
+        internal System.Windows.Forms.TextBox txtStreet;
         internal System.Windows.Forms.Label lblCity;
-        private System.Windows.Forms.TextBox txtCity;
+        internal System.Windows.Forms.TextBox txtCity;
         internal System.Windows.Forms.Label lblState;
-        private System.Windows.Forms.TextBox txtState;
+        internal System.Windows.Forms.TextBox txtState;
         internal System.Windows.Forms.Label lblPostalCode;
-        private System.Windows.Forms.TextBox txtPostalCode;
+        internal System.Windows.Forms.TextBox txtPostalCode;
         internal System.Windows.Forms.Label lblHomePhone;
-        private System.Windows.Forms.TextBox txtHomePhone;
+        internal System.Windows.Forms.TextBox txtHomePhone;
         internal System.Windows.Forms.Label lblMobilePhone;
-        private System.Windows.Forms.TextBox txtMobilePhone;
+        internal System.Windows.Forms.TextBox txtMobilePhone;
         internal System.Windows.Forms.Label lblEmail;
-        private System.Windows.Forms.TextBox txtEmail;
+        internal System.Windows.Forms.TextBox txtEmail;
         internal System.Windows.Forms.CheckBox chkDoNotIncludeInScheduler;
         internal System.Windows.Forms.Label lblNotes;
-        private System.Windows.Forms.TextBox txtNotes;
+        internal System.Windows.Forms.TextBox txtNotes;
         internal System.Windows.Forms.Button btnSave;
         internal System.Windows.Forms.GroupBox grpServiceExclusions;
         internal System.Windows.Forms.ListBox lstServiceExclusions;
@@ -243,7 +243,14 @@ namespace jalrano
         private void WriteData()
         {
             DBGetSetResourcesMain db = new DBGetSetResourcesMain();
+            bool newResource = ResourceID == 0;
             ResourceID = db.WriteDataAndGetID(ResourceID, txtFirstName.Text, txtLastName.Text, GetResourceName(), ResourceType, txtStreet.Text, txtCity.Text, txtState.Text, txtPostalCode.Text, txtHomePhone.Text, txtMobilePhone.Text, txtEmail.Text, chkDoNotIncludeInScheduler.Checked, txtNotes.Text);
+            // A new resource gets the default working week, as frmSchedulingEmployeeQuickAdd gives one.
+            if (newResource && ResourceID > 0)
+            {
+                DBGetSetSettingsMain settings = new DBGetSetSettingsMain();
+                new DBGetSetResourcesSchedules().CreateDefaultSchedule(ResourceID, ResourceType, settings.GetWorkdayStartTime(), settings.GetWorkdayEndTime());
+            }
             if (IsEmployee && ResourceID > 0)
             {
                 WriteServiceExclusions();
@@ -281,8 +288,10 @@ namespace jalrano
         {
             if (ResourceID < 1)
                 return;
-            frmResourcesSchedulingSchedule F = new frmResourcesSchedulingSchedule(ResourceID, DBGetSetResourcesMain.GetInfoByID(ResourceID).ResourceName, ResourceType);
-            F.ShowDialog();
+            using (frmResourcesSchedulingSchedule F = new frmResourcesSchedulingSchedule(ResourceID, DBGetSetResourcesMain.GetInfoByID(ResourceID).ResourceName, ResourceType))
+            {
+                F.ShowDialog();
+            }
         }
 
         private void btnFind_Click(object sender, EventArgs e)
