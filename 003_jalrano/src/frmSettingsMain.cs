@@ -134,8 +134,10 @@ namespace jalrano
 
         private void btnScheduling_Click(object sender, EventArgs e)
         {
-            frmSettingsScheduling2 F = new frmSettingsScheduling2();
-            F.ShowDialog();
+            using (frmSettingsScheduling2 F = new frmSettingsScheduling2())
+            {
+                F.ShowDialog();
+            }
         }
 
         #region Layout
