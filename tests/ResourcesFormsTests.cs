@@ -83,7 +83,7 @@ namespace Tests
                 UI.Click(f, "btnSchedule");
                 f.Close();
             });
-            UI.Run(() => new frmSchedulingResourcesMain(type).ShowDialog());
+            UI.Run(() => { using (var f = new frmSchedulingResourcesMain(type)) f.ShowDialog(); });
 
             var resources = new DBGetSetResourcesMain().GetListByResourceType((int)type);
             Assert.Equal(new[] { "Blue One", "Green Two" }, resources.Select(r => r.ResourceName).OrderBy(n => n));
@@ -118,7 +118,7 @@ namespace Tests
                 UI.Click(f, "btnSave");
                 f.Close();
             });
-            UI.Run(() => new frmEmployeesMain().ShowDialog());
+            UI.Run(() => { using (var f = new frmEmployeesMain()) f.ShowDialog(); });
 
             UI.Expect<frmSchedulingResourcesMain>(f =>
             {
@@ -135,7 +135,7 @@ namespace Tests
                 UI.Click(f, "btnDelete");
                 f.Close();
             });
-            UI.Run(() => new frmSchedulingResourcesMain(DBGetSetSchedulingResourcesMain.ResourceTypeEnum.Employee).ShowDialog());
+            UI.Run(() => { using (var f = new frmSchedulingResourcesMain(DBGetSetSchedulingResourcesMain.ResourceTypeEnum.Employee)) f.ShowDialog(); });
 
             ResourcesMain ann = DBGetSetResourcesMain.GetInfoByName("Ann Lee");
             Assert.Equal("555-0101", ann.MobilePhone);

@@ -42,7 +42,7 @@ namespace Tests
                 UI.Click(f, "btnScheduling");
                 UI.Click(f, "btnSaveAndClose");
             });
-            UI.Run(() => new frmSettingsMain().ShowDialog());
+            UI.Run(() => { using (var f = new frmSettingsMain()) f.ShowDialog(); });
 
             SettingsMain settings = DBGetSetSettingsMain.GetInfo();
             Assert.Equal("Rose Spa", settings.BusinessName);
@@ -68,7 +68,7 @@ namespace Tests
                 UI.Click(f, "btnScheduling");
                 UI.Click(f, "btnClose");
             });
-            UI.Run(() => new frmSettingsMain().ShowDialog());
+            UI.Run(() => { using (var f = new frmSettingsMain()) f.ShowDialog(); });
             Assert.Empty(new DBGetSetErrorLogging().GetFullList());
         }
     }
