@@ -26,6 +26,9 @@ namespace Tests
         {
             TestDatabase.Create();
             new DBGetSetSettingsMain().Initialize();
+            // as the main window loads them: the workday is 8:00 AM for 9 hours
+            PublicVars.WorkdayStartTime = new DBGetSetSettingsMain().GetWorkdayStartTime();
+            PublicVars.WorkdayEndTime = new DBGetSetSettingsMain().GetWorkdayEndTime();
             Scalar("INSERT INTO CategoriesMain (CategoryName, CategoryType, Color) VALUES ('Hair', 5, -16776961)");
             Scalar("INSERT INTO CustomersMain (FirstName, LastName, FullName) VALUES ('Bea', 'Client', 'Bea Client')");
             foreach (var name in new[] { "Ann Stylist", "Bob Barber" })
@@ -98,6 +101,7 @@ namespace Tests
             Setup();
             UI.Expect<frmSchedulingMain>(f =>
             {
+                Assert.Equal(36, UI.Get<DataGridView>(f, "DataGridView1").Rows.Count);
                 Pick(f, "Ann Stylist", "10:00");
                 UI.Expect<frmSchedulingEdit>(e =>
                 {
