@@ -97,7 +97,7 @@ namespace jalrano {
                 ItemsMain item = DBGetSetItemsMain.GetInfoByID(ItemID);
                 Utils utils = new Utils();
                 txtItemCode.Text = item.ItemCode;
-                cmbCategory.Text = categories.GetCategoryNameFromID(item.ID);
+                cmbCategory.Text = categories.GetCategoryNameFromID(item.CategoryID.GetValueOrDefault());
                 txtCost.Text = item.Cost.Value.ToString("0.00");
                 txtItemName.Text = item.ItemName;
                 // The duration text must match a display string built by PopulateServiceMinutes

@@ -350,6 +350,7 @@ namespace jalrano
 			DataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			DataGridView1.Size = new System.Drawing.Size(319, 195);
 			DataGridView1.TabIndex = 170;
+			DataGridView1.CellClick += DataGridView1_CellClick;
 			// 
 			// lblDetails
 			// 
