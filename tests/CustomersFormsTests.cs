@@ -192,8 +192,7 @@ namespace Tests
         public static string NewDatabase()
         {
             string folder = TestDatabase.Create();
-            var init = typeof(frmCustomersMain).Assembly.GetType("jalrano.InitializationMethods");
-            init.GetMethod("InitializeSettingsTables").Invoke(Activator.CreateInstance(init), null);
+            new InitializationMethods().InitializeSettingsTables();
             return folder;
         }
 

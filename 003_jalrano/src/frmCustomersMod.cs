@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using BBTSulu;
+using Sulu;
 using System.Data.SqlServerCe;
 
 

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
+using Sulu;
 
 namespace jalrano {
     public partial class frmServicesMod : Form {
