@@ -15,8 +15,13 @@ namespace Tests
     /// Customers as frmMain > Customers opens them: the list, the customer editor, its formulas
     /// and notes, and its pictures.
     /// </summary>
-    public class CustomersFormsTests
+    public class CustomersFormsTests : IDisposable
     {
+        public void Dispose()
+        {
+            FormSteps.DisposeForms();
+        }
+
         [Fact]
         public void AddsFindsEditsAndDeletesCustomers()
         {
@@ -188,6 +193,18 @@ namespace Tests
     /// <summary>Steps that the customers, services and categories tests share.</summary>
     static class FormSteps
     {
+        /// <summary>
+        /// The forms are shown with ShowDialog and not disposed, and UI keeps every form it drove;
+        /// Mono's GDI+ throws when it finalizes them after the test domain unloads, so they are
+        /// disposed now.
+        /// </summary>
+        public static void DisposeForms()
+        {
+            var handled = (System.Collections.Generic.HashSet<Form>)typeof(UI).GetField("handled", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            foreach (Form form in handled) form.Dispose();
+            handled.Clear();
+        }
+
         /// <summary>A fresh database with the settings the first run of the program seeds.</summary>
         public static string NewDatabase()
         {
@@ -208,22 +225,25 @@ namespace Tests
 
         public static string[] Column(Form form, string column)
         {
-            return UI.Get<DataGridView>(form, "DataGridView1").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+            return UI.Get<DataGridView>(form, "DataGridView1").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
         }
 
         /// <summary>Types a full path into the file dialog's file name box and clicks Open.</summary>
         public static void PickFile(Form dialog, string path)
         {
-            Assert.Equal("Open", dialog.Text);
+            Assert.Equal("DialogForm", dialog.GetType().Name);
+            // Let Mono's dialog finish drawing its file list (a thread makes thumbnails) first.
+            for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
             var controls = All(dialog).ToList();
             controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            Reusable(dialog);
             controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
         }
 
         /// <summary>Types red, green and blue into the colour dialog's boxes and clicks OK.</summary>
         public static void PickColor(Form dialog, Color color)
         {
-            Assert.Equal("Color", dialog.Text);
+            Assert.Equal("DialogForm", dialog.GetType().Name);
             var controls = All(dialog).ToList();
             var boxes = controls.OfType<TextBox>().ToList();
             var keyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -234,7 +254,17 @@ namespace Tests
                 keyPress.Invoke(boxes[3 + i], new object[] { new KeyPressEventArgs('0') });
                 boxes[3 + i].Text = values[i].ToString();
             }
+            Reusable(dialog);
             controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+        }
+
+        /// <summary>
+        /// Mono shows the same form each time a dialog object is shown again; UI takes a form only
+        /// once, so it is let go for the next Expect.
+        /// </summary>
+        static void Reusable(Form dialog)
+        {
+            ((System.Collections.Generic.HashSet<Form>)typeof(UI).GetField("handled", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Remove(dialog);
         }
 
         static System.Collections.Generic.IEnumerable<Control> All(Control parent)
