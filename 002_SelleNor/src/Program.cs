@@ -69,6 +69,13 @@ namespace SelleNor
             ObjUpdater.ClassTrack();
             ObjUpdater.PopupMessages();
             ObjUpdater.UsageStats();
+            ObjUpdater.SettingsFooters();
+            ObjUpdater.rptPartialPaymentReceipt();
+            ObjUpdater.rptInvoiceAllMain();
+            ObjUpdater.rptInvoiceAllItemsLaborSublets();
+            ObjUpdater.rptInvoiceAllItemsPartsMiscItems();
+            ObjUpdater.RptInvoiceAllItems();
+            ObjUpdater.OrdersFees();
             // Constraints come last so every parent and child table and key column already exists
             // when they are added.
             ObjUpdater.SetupConstraints();

@@ -4,8 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MindFusion.Scheduling;
-
+using Sulu;
 
 namespace jalrano
 {
@@ -116,7 +115,7 @@ namespace jalrano
 				cmbCustomerName.Text = AM.CustomersMain.FullName;
 				cmbService.Text = AS.ItemsMain.ItemName;
 
-				cmbAppointmentLength.SelectedItem = AM.Length.Value.ToString();
+				cmbAppointmentLength.SelectedItem = AM.Length.Value;
 				txtNotes.Text = AM.Notes;
 				// The nullable values are read with .Value. A null throws, and the fields after it
 				// keep their earlier values.
@@ -752,7 +751,7 @@ namespace jalrano
 			AppointmentMethods myAppointmentMethods = new AppointmentMethods();
 			// The total for the appointment is read back from the database, so it covers every
 			// stored service.
-			cmbAppointmentLength.SelectedItem = myAppointmentMethods.GetTotalDuration(AppointmentID).ToString();
+			cmbAppointmentLength.SelectedItem = myAppointmentMethods.GetTotalDuration(AppointmentID);
 		}
 
 
