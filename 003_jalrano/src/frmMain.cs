@@ -182,8 +182,14 @@ namespace jalrano
         {
         }
 
+        private bool exiting;
+
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // EndProgram's Application.Exit raises FormClosing again, and Mono's has no guard against
+            // that (.NET's has), so EndProgram runs once from here.
+            if (exiting) { return; }
+            exiting = true;
             EndProgram();
         }
 
