@@ -295,7 +295,7 @@ namespace Tests
 
             Exit(() => Click(main, "ToolStripButtonExit"));
             Assert.NotEmpty(Backups());
-            Assert.Empty(Application.OpenForms.OfType<frmMain>().Where(f => f.Visible));
+            Assert.DoesNotContain(Application.OpenForms.OfType<frmMain>(), f => f.Visible);
         }
 
         [Fact]

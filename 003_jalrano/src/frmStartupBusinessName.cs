@@ -51,7 +51,6 @@ namespace jalrano
             }
             DBGetSetSettingsMain DB = new DBGetSetSettingsMain();
             DB.WriteBusinessName(txtBusinessName.Text.Trim());
-            PublicVars.BusinessName = txtBusinessName.Text.Trim();
             Close();
         }
 
