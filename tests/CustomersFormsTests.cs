@@ -19,7 +19,7 @@ namespace Tests
     {
         public void Dispose()
         {
-            FormSteps.DisposeForms();
+            UI.DisposeForms();
         }
 
         [Fact]
@@ -193,18 +193,6 @@ namespace Tests
     /// <summary>Steps that the customers, services and categories tests share.</summary>
     static class FormSteps
     {
-        /// <summary>
-        /// The forms are shown with ShowDialog and not disposed, and UI keeps every form it drove;
-        /// Mono's GDI+ throws when it finalizes them after the test domain unloads, so they are
-        /// disposed now.
-        /// </summary>
-        public static void DisposeForms()
-        {
-            var handled = (System.Collections.Generic.HashSet<Form>)typeof(UI).GetField("handled", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            foreach (Form form in handled) form.Dispose();
-            handled.Clear();
-        }
-
         /// <summary>A fresh database with the settings the first run of the program seeds.</summary>
         public static string NewDatabase()
         {
@@ -236,7 +224,6 @@ namespace Tests
             for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(25); }
             var controls = All(dialog).ToList();
             controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            Reusable(dialog);
             controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
         }
 
@@ -254,17 +241,7 @@ namespace Tests
                 keyPress.Invoke(boxes[3 + i], new object[] { new KeyPressEventArgs('0') });
                 boxes[3 + i].Text = values[i].ToString();
             }
-            Reusable(dialog);
             controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
-        }
-
-        /// <summary>
-        /// Mono shows the same form each time a dialog object is shown again; UI takes a form only
-        /// once, so it is let go for the next Expect.
-        /// </summary>
-        static void Reusable(Form dialog)
-        {
-            ((System.Collections.Generic.HashSet<Form>)typeof(UI).GetField("handled", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Remove(dialog);
         }
 
         static System.Collections.Generic.IEnumerable<Control> All(Control parent)

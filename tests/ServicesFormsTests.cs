@@ -14,7 +14,7 @@ namespace Tests
     {
         public void Dispose()
         {
-            FormSteps.DisposeForms();
+            UI.DisposeForms();
         }
 
         [Fact]

@@ -16,6 +16,7 @@ namespace Tests
     {
         static readonly Queue<KeyValuePair<Func<Form, bool>, Action<Form>>> steps = new Queue<KeyValuePair<Func<Form, bool>, Action<Form>>>();
         static readonly HashSet<Form> handled = new HashSet<Form>();
+        static readonly HashSet<Form> driven = new HashSet<Form>();
         static Timer timer;
         static DateTime lastStep;
         static string failure;
@@ -72,6 +73,8 @@ namespace Tests
             }
             steps.Dequeue();
             handled.Add(form);
+            // Mono shows a dialog object's same form again when it is shown again.
+            if (driven.Add(form)) form.VisibleChanged += (s, a) => { if (!form.Visible) handled.Remove(form); };
             lastStep = DateTime.Now;
             // Run the step from the message loop, so that dialogs it opens get their own ticks.
             form.BeginInvoke(new Action(() =>
@@ -91,6 +94,16 @@ namespace Tests
             Assert.True(steps.Count == 0, "steps left that no dialog took: " + steps.Count);
             steps.Clear();
             Assert.Null(failure);
+        }
+
+        /// <summary>
+        /// Disposes the forms that the steps drove: the program shows its dialogs without disposing
+        /// them, and Mono fails when it finalizes them as the test run ends.
+        /// </summary>
+        public static void DisposeForms()
+        {
+            foreach (Form form in driven) form.Dispose();
+            driven.Clear();
         }
 
         /// <summary>Shows a form as the program does and lets it load.</summary>
