@@ -29,7 +29,7 @@ namespace Tests
         public void Dispose()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
-            FormSteps.DisposeForms();
+            UI.DisposeForms();
         }
 
         /// <summary>The web stand-in's version file: the program's own version, or minor versions ahead.</summary>
