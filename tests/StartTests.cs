@@ -124,6 +124,7 @@ namespace Tests
             splash = Splash();
             Assert.Equal("Licensed To: Lotus Spa", UI.Get<Label>(splash, "lblLicensedTo").Text);
             main = OpenMain(splash, false);
+            Assert.StartsWith("Lotus Spa - ", main.Text);
             Assert.EndsWith("**Trial**", main.Text);
             Assert.Equal(2, RunCount());
             Exit(main.Close);

@@ -72,8 +72,8 @@ namespace jalrano
         }
 
         /// <summary>
-        /// Copies the workday start and end times into PublicVars so other forms can read them
-        /// without going back to the database.
+        /// Copies the workday start and end times and the business name (read by the caption) into
+        /// PublicVars so other forms can read them without going back to the database.
         /// </summary>
         private void LoadPublicVars()
         {
@@ -81,6 +81,7 @@ namespace jalrano
 
             PublicVars.WorkdayStartTime = D.GetWorkdayStartTime();
             PublicVars.WorkdayEndTime = D.GetWorkdayEndTime();
+            PublicVars.BusinessName = D.GetBusinessName();
         }
         
         #endregion

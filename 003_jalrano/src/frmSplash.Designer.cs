@@ -60,6 +60,7 @@ namespace jalrano
             lblWebAddress.Size = new Size(0x7d, 13);
             lblWebAddress.TabIndex = 0x89;
             lblWebAddress.Text = "www.product-site.example";
+            lblWebAddress.Click += new EventHandler(frmWebAddress_Click);
             lblLicensedTo.AutoSize = true;
             lblLicensedTo.BackColor = Color.White;
             lblLicensedTo.Font = new Font("Microsoft Sans Serif", 8f, FontStyle.Bold, GraphicsUnit.Point, 0);
