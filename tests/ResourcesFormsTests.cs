@@ -46,6 +46,11 @@ namespace Tests
         {
             UI.Expect<frmSchedulingResourcesMain>(f =>
             {
+                foreach (string button in new[] { "btnSave", "btnClose" })
+                {
+                    Button b = UI.Get<Button>(f, button);
+                    Assert.True(f.ClientRectangle.Contains(f.RectangleToClient(b.RectangleToScreen(b.ClientRectangle))), button + " lies outside the window");
+                }
                 UI.Answer("OK", "Invalid Name.");
                 UI.Click(f, "btnSave");
                 foreach (string name in new[] { "Blue One", "Green Two" })

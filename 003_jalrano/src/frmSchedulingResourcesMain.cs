@@ -116,7 +116,8 @@ namespace jalrano
             }
             else
             {
-                ClientSize = new System.Drawing.Size(798, 474);
+                // The form is scaled to its font by now: it ends where the hidden exclusions group begins.
+                ClientSize = new System.Drawing.Size(grpServiceExclusions.Left, ClientSize.Height);
             }
             NewResource();
             BindGridView();
