@@ -294,9 +294,14 @@ namespace Tests
             // No browser here: Process.Start of a web page throws, and Utils.DisplayURL logs it.
             Assert.Equal(webPages.Length, new DBGetSetErrorLogging().GetFullList().Count(e => e.Method == "DisplayURL"));
 
-            Exit(() => Click(main, "ToolStripButtonExit"));
-            Assert.NotEmpty(Backups());
-            Assert.DoesNotContain(Application.OpenForms.OfType<frmMain>(), f => f.Visible);
+            foreach (string exit in new[] { "ToolStripButtonExit", "ExitToolStripMenuItem" })
+            {
+                foreach (string backup in Backups()) File.Delete(backup);
+                if (exit == "ExitToolStripMenuItem") main = OpenMain(Splash(), false);
+                Exit(() => Click(main, exit));
+                Assert.NotEmpty(Backups());
+                Assert.DoesNotContain(Application.OpenForms.OfType<frmMain>(), f => f.Visible);
+            }
         }
 
         [Fact]

@@ -315,6 +315,7 @@ namespace jalrano
             this.ExitToolStripMenuItem.Name = "ExitToolStripMenuItem";
             this.ExitToolStripMenuItem.Size = new System.Drawing.Size(92, 22);
             this.ExitToolStripMenuItem.Text = "E&xit";
+            this.ExitToolStripMenuItem.Click += new System.EventHandler(this.ToolStripButtonExit_Click);
             // 
             // ToolsToolStripMenuItem
             // 
