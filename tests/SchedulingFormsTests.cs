@@ -156,11 +156,45 @@ namespace Tests
                 {
                     Select(s, "cmbCustomerName", "Bea Client");
                     UI.Type(s, "cmbDuration", "30");
+                    UI.Type(s, "txtNotes", "first visit");
                     UI.Click(s, "btnSaveAndClose");
                 });
                 UI.Click(f, "btnAddSimple");
                 Assert.Equal("Bea Client", Cell(f, "Ann Stylist", "09:00").Value);
                 Assert.Null(Cell(f, "Ann Stylist", "09:30").Tag);
+
+                // opened, it shows what was booked; a new length is saved on the same row
+                UI.Expect<frmSchedulingEditSimple>(s =>
+                {
+                    Assert.Equal("Edit an appointment", s.Text);
+                    Assert.Equal("Bea Client", UI.Get<ComboBox>(s, "cmbCustomerName").Text);
+                    Assert.Equal("30", UI.Get<ComboBox>(s, "cmbDuration").Text);
+                    Assert.Equal("first visit", UI.Get<TextBox>(s, "txtNotes").Text);
+                    UI.Type(s, "cmbDuration", "45");
+                    UI.Click(s, "btnSaveAndClose");
+                });
+                UI.Click(f, "btnEdit");
+                Assert.Equal("Bea Client", Cell(f, "Ann Stylist", "09:00").Value);
+                Assert.NotNull(Cell(f, "Ann Stylist", "09:30").Tag);
+                Assert.Null(Cell(f, "Ann Stylist", "09:45").Tag);
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM AppointmentsMain")));
+
+                // a customer added from the dialog is the one booked
+                Pick(f, "Ann Stylist", "11:00");
+                UI.Expect<frmSchedulingEditSimple>(s =>
+                {
+                    UI.Type(s, "cmbCustomerName", "Pat Quinn");
+                    UI.Expect<frmSchedulingCustomerQuickAdd>(q => UI.Click(q, "btnSaveAndClose"));
+                    UI.Click(s, "btnNewClient");
+                    UI.Click(s, "btnSaveAndClose");
+                });
+                UI.Click(f, "btnAddSimple");
+                Assert.Equal("Pat Quinn", Cell(f, "Ann Stylist", "11:00").Value);
+                Assert.Equal(Scalar("SELECT ID FROM CustomersMain WHERE FullName = 'Pat Quinn'"), Scalar("SELECT MAX(CustomerID) FROM AppointmentsMain"));
+                Pick(f, "Ann Stylist", "11:00");
+                UI.Answer("Yes", "Delete appointment?");
+                UI.Click(f, "btnDelete");
+                Pick(f, "Ann Stylist", "09:00");
 
                 // move to the other employee and another hour
                 UI.Click(f, "btnMove");

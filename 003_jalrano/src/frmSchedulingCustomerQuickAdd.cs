@@ -77,7 +77,7 @@ namespace jalrano
             }
             DBGetSetCustomersMain objCustomers = new DBGetSetCustomersMain();
             frmSchedulingMain.CustomerIDAdd = objCustomers.WriteDataMainAndGetID(0, txtFirstName.Text, txtLastName.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, DateTime.Today, DateTime.Today, DateTime.Today, 0, 0, 0);
-            Close();
+            DialogResult = DialogResult.OK;
         }
 
         private void InitializeComponent()

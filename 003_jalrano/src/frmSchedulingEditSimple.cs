@@ -521,8 +521,8 @@ namespace jalrano
 			
 			PopulateCustomerCombo();
 			
-			// The title and the ReadData call depend on CustomerID, not ApptID.
-			if (this.CustomerID == 0)
+			// ApptID 0 is a new appointment; any other is read from the database.
+			if (this.ApptID == 0)
 			{
 				this.Text = "Add an appointment";
 			}
@@ -546,16 +546,18 @@ namespace jalrano
 				DBGetSetAppointmentsServices DBGetSetAppointmentsServices = new DBGetSetAppointmentsServices();
 				AppointmentsMain objAppointmentsMain = DBGetSetAppointmentsMain.GetInfoByID(this.ApptID);
 				AppointmentsServices objAppointmentsServices = DBGetSetAppointmentsServices.GetInfoByAppointmentID(this.ApptID);
-				CustomerID = objAppointmentsMain.ID;
-				Service1ID = objAppointmentsServices.ItemsMain.ID;
-				Service1Name = objAppointmentsServices.ItemsMain.ItemName;
+				cmbCustomerName.Text = objAppointmentsMain.CustomersMain.FullName;
+				CustomerID = objAppointmentsMain.CustomerID.Value;
 				cmbDuration.Text = objAppointmentsMain.Length.Value.ToString();
 				txtNotes.Text = objAppointmentsMain.Notes;
-				ServiceCategory1ID = objAppointmentsServices.ItemsMain.CategoryID.Value;
 				StartDate = objAppointmentsMain.StartDate.Value;
 				StartTime = objAppointmentsMain.StartTime;
 				ResourceID = objAppointmentsMain.ResourceID.Value;
 				Status = objAppointmentsMain.Status.Value;
+				// A simple appointment has no service row, so these throw and are logged last.
+				Service1ID = objAppointmentsServices.ItemsMain.ID;
+				Service1Name = objAppointmentsServices.ItemsMain.ItemName;
+				ServiceCategory1ID = objAppointmentsServices.ItemsMain.CategoryID.Value;
 			}
 			catch (Exception ex)
 			{
@@ -633,7 +635,12 @@ namespace jalrano
 			// dialog runs.
 			this.ParseName(System.Convert.ToString(cmbCustomerName.Text));
 			frmSchedulingCustomerQuickAdd objfrmSchedulingCustomerAdd = new frmSchedulingCustomerQuickAdd();
-			objfrmSchedulingCustomerAdd.ShowDialog();
+			// A saved quick-add answers OK and leaves the new customer's ID in CustomerIDAdd.
+			if (objfrmSchedulingCustomerAdd.ShowDialog() == DialogResult.OK)
+			{
+				PopulateCustomerCombo();
+				CustomerID = frmSchedulingMain.CustomerIDAdd;
+			}
 		}
 		
 		private void ParseName(string NameToParse)
@@ -674,8 +681,8 @@ namespace jalrano
 				return;
 			}
 			
-			// CustomerID is 0 unless a list item was picked, so typed text that matches no item
-			// offers to add a customer.
+			// CustomerID is 0 unless a list item was picked, the appointment was read or a
+			// customer was added, so typed text that matches no item offers to add a customer.
 			if (this.CustomerID == 0)
 			{
 				DialogResult DialogResult = DialogResult.None;
