@@ -211,6 +211,19 @@ namespace Tests
         }
 
         [Fact]
+        public void AnErrorLogThatCannotBeWrittenIsNotLoggedAgainWithoutEnd()
+        {
+            // The database refuses every new ErrorLogging row, as a read-only file would.
+            FormSteps.Execute("CREATE TRIGGER ReadOnlyLog BEFORE INSERT ON ErrorLogging BEGIN SELECT RAISE(ABORT, 'read-only'); END");
+
+            PublicVars.PublicErrorLog.LogError("frmTest", "Save", "disk full");
+            new Sulu.DBGetSetSettings2(PublicVars.ApplicationNameEnum);
+            Sulu.PublicVars.ErrorLog.LogError("ActivationMethods", "Check", "no network");
+
+            Assert.Empty(new DBGetSetErrorLogging().GetFullList());
+        }
+
+        [Fact]
         public void ResourceImagesAreEmbedded()
         {
             Assert.IsType<Bitmap>(jalrano.Properties.Resources.ok);

@@ -10,6 +10,9 @@ namespace jalrano
     /// </summary>
     class DBGetSetErrorLogging
     {
+        [ThreadStatic]
+        private static bool loggingInsertFailure;
+
         public static System.Data.Linq.Table<ErrorLogging> GetTable()
         {
             DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.DBConnectionString);
@@ -51,9 +54,20 @@ namespace jalrano
             }
             catch (Exception ex)
             {
-                // A failure here is reported back through the same error logger, so that logger
-                // must not route straight back into this method.
-                PublicVars.PublicErrorLog.LogError(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name.ToString(), ex.Message.ToString());
+                // A failure here is reported back through the same error logger, which routes
+                // back into this method, so a failure inside that call is not logged again.
+                if (!loggingInsertFailure)
+                {
+                    loggingInsertFailure = true;
+                    try
+                    {
+                        PublicVars.PublicErrorLog.LogError(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name.ToString(), ex.Message.ToString());
+                    }
+                    finally
+                    {
+                        loggingInsertFailure = false;
+                    }
+                }
             }
         }
 

@@ -14,6 +14,9 @@ namespace Sulu
     internal class DBGetSetErrorLogging
     {
         PublicVars PublicVars = new PublicVars();
+
+        [ThreadStatic]
+        private static bool loggingInsertFailure;
         
         public static System.Data.Linq.Table<ErrorLogging> GetTable()
         {
@@ -60,8 +63,20 @@ namespace Sulu
                 }
                 catch(Exception ex)
                 {
-                    // Logging a failure here re-enters this method through ErrorLog.
-                    PublicVars.ErrorLog.LogError(MethodInfo.GetCurrentMethod().DeclaringType.Name.ToString(), MethodInfo.GetCurrentMethod().Name.ToString(), ex.Message.ToString());
+                    // Logging a failure here re-enters this method through ErrorLog, so a failure
+                    // inside that call is not logged again.
+                    if (!loggingInsertFailure)
+                    {
+                        loggingInsertFailure = true;
+                        try
+                        {
+                            PublicVars.ErrorLog.LogError(MethodInfo.GetCurrentMethod().DeclaringType.Name.ToString(), MethodInfo.GetCurrentMethod().Name.ToString(), ex.Message.ToString());
+                        }
+                        finally
+                        {
+                            loggingInsertFailure = false;
+                        }
+                    }
                 }
             }
             else
