@@ -47,13 +47,13 @@ namespace Sulu
             // never gets an exception and cannot tell whether the statement ran.
             try
 			{
-                SqlCeConnection conn = new SqlCeConnection(ConnectionString);
-                SqlCeCommand sqlComm = new SqlCeCommand(sql, conn);
-                conn = new SqlCeConnection(ConnectionString);
-                conn.Open();
-                sqlComm = new SqlCeCommand(sql, conn);
-                sqlComm.ExecuteNonQuery();
-                conn.Close();
+                using (SqlCeConnection conn = new SqlCeConnection(ConnectionString))
+                using (SqlCeCommand sqlComm = new SqlCeCommand(sql, conn))
+                {
+                    conn.Open();
+                    sqlComm.ExecuteNonQuery();
+                    conn.Close();
+                }
 
             }
             catch (Exception)
@@ -89,13 +89,13 @@ namespace Sulu
             // Every exception is discarded. The caller gets no sign that the statement failed.
             try
             {
-                SqlCeConnection conn = new SqlCeConnection(ConnectionString);
-                SqlCeCommand sqlComm = new SqlCeCommand(sql, conn);
-                conn = new SqlCeConnection(ConnectionString);
-                conn.Open();
-                sqlComm = new SqlCeCommand(sql, conn);
-                sqlComm.ExecuteNonQuery();
-                conn.Close();
+                using (SqlCeConnection conn = new SqlCeConnection(ConnectionString))
+                using (SqlCeCommand sqlComm = new SqlCeCommand(sql, conn))
+                {
+                    conn.Open();
+                    sqlComm.ExecuteNonQuery();
+                    conn.Close();
+                }
 
             }
             catch (Exception)
