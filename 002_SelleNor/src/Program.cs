@@ -17,12 +17,17 @@ namespace SelleNor
             try
             {
                 SqlCeEngine engine = new SqlCeEngine(PublicVars.PublicConnectionString);
-                // Throws when the file already exists; the empty catch lets the run continue to
-                // the schema steps, so an existing database is kept.
+                // Throws when the file already exists; the catch checks that the existing database
+                // opens before the run continues to the schema steps, so it is kept.
                 engine.CreateDatabase();
             }
             catch (Exception)
-            { }
+            {
+                using (SqlCeConnection conn = new SqlCeConnection(PublicVars.PublicConnectionString))
+                {
+                    conn.Open();
+                }
+            }
 
             // Order matters where later steps refer to earlier tables; each step ignores its own
             // failures, so reruns are allowed.
