@@ -37,11 +37,11 @@ namespace SelleNor
         /// </summary>
         public void RunSQLCeQuery(string sql, string classMethodName_1)
         {
+            SqlCeConnection connection = new SqlCeConnection(ConnectionString);
+            SqlCeCommand command = new SqlCeCommand(sql, connection);
+
             try
             {
-                SqlCeConnection connection = new SqlCeConnection(ConnectionString);
-                SqlCeCommand command = new SqlCeCommand(sql, connection);
-                
                 connection = new SqlCeConnection(ConnectionString);
                 connection.Open();
                 command = new SqlCeCommand(sql, connection);
@@ -50,6 +50,7 @@ namespace SelleNor
             }
             catch (Exception)
             {
+                connection.Close();
                 string MethodName_1 = string.Empty;
                 // An empty name falls back to this class's own name.
                 if (classMethodName_1 != string.Empty)
