@@ -164,8 +164,8 @@ namespace jalrano
             int recurringID
             )
         {
-            // If the insert fails, the caller gets dbID back unchanged. For a new row this is
-            // whatever id was passed in, not a database key.
+            // Until an insert succeeds this holds dbID. For a new row this is whatever id was
+            // passed in, not a database key.
             int returnID = dbID;
 
             DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
@@ -216,9 +216,10 @@ namespace jalrano
                 }
                 catch (Exception ex)
                 {
-                    // Errors are logged and swallowed. Callers cannot tell a failed insert from a
-                    // successful one except by the returned id.
+                    // Errors are logged and then passed on to the caller, so a failed insert is
+                    // never reported as saved.
                     PublicErrorLog.LogError(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name.ToString(), ex.Message.ToString());
+                    throw;
                 }
             }
             else
