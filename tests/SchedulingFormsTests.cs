@@ -143,6 +143,17 @@ namespace Tests
             Assert.Equal(Scalar("SELECT ID FROM CustomersMain WHERE FullName = 'Cara New'"), Scalar("SELECT CustomerID FROM AppointmentsMain"));
             Assert.Equal(Scalar("SELECT ID FROM ResourcesMain WHERE ResourceName = 'Ann Stylist'"), Scalar("SELECT ResourceID FROM AppointmentsMain"));
             Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM AppointmentsServices")));
+
+            // deleted, it takes both its services with it
+            UI.Expect<frmSchedulingMain>(f =>
+            {
+                Pick(f, "Ann Stylist", "10:00");
+                UI.Answer("Yes", "Delete appointment?");
+                UI.Click(f, "btnDelete");
+                f.Close();
+            });
+            UI.Run(ShowCalendar);
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM AppointmentsServices")));
         }
 
         [Fact]

@@ -126,8 +126,7 @@ namespace jalrano
         }
 
         /// <summary>
-        /// Removes one service row for the appointment. If the appointment has two or more
-        /// services, SingleOrDefault throws, the error is logged and nothing is deleted.
+        /// Removes every service row for the appointment. A failure is logged and not thrown.
         /// </summary>
         public void DeleteItemByAppointmentID(int appointmentID)
         {
@@ -135,9 +134,9 @@ namespace jalrano
 
             try
             {
-                AppointmentsServices myObject = (from data in db.GetTable<AppointmentsServices>() where data.AppointmentID == appointmentID select data).SingleOrDefault();
+                List<AppointmentsServices> myObjects = (from data in db.GetTable<AppointmentsServices>() where data.AppointmentID == appointmentID select data).ToList();
 
-                db.AppointmentsServices.DeleteOnSubmit(myObject);
+                db.AppointmentsServices.DeleteAllOnSubmit(myObjects);
                 db.SubmitChanges();
             }
             catch (Exception ex)
