@@ -112,17 +112,17 @@ namespace jalrano
         /// </summary>
         public void WriteData(int dbID, int imageType, int refID, string location, string imageTitle, string notes, bool isMainImage)
         {
-            // The count runs before this write. On update, a record whose single image is being
-            // edited is always kept as main. On insert, the flag is forced only when exactly one
-            // other image already exists, not when this is the first.
-            if (IsOnlyImage(refID, imageType))
-                isMainImage = true;
-
             // Access Linq data context
             DataClassesMainDataContext curDC = new DataClassesMainDataContext(PublicVars.mainConnectionString);
             ImagesMain curEntry = curDC.GetTable<ImagesMain>()
                                    .Where(data => data.ID == dbID)
                                    .SingleOrDefault();
+
+            // The count runs before this write. On update, a record whose single image is being
+            // edited is always kept as main. On insert, the flag is forced when the record has no
+            // image yet.
+            if (curEntry == null ? GetInfoByRefIDAndImageType(refID, imageType) == null : IsOnlyImage(refID, imageType))
+                isMainImage = true;
 
             if (curEntry == null)
             {
