@@ -1100,6 +1100,8 @@ namespace jalrano {
 		
 		private System.Nullable<bool> _Sent;
 		
+		private string _CategoryName;
+		
 		public UsageStats() {
 		}
 		
@@ -1169,6 +1171,20 @@ namespace jalrano {
 					this.SendPropertyChanging();
 					this._Sent = value;
 					this.SendPropertyChanged("Sent");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CategoryName", DbType="NVarChar(50)")]
+		public string CategoryName {
+			get {
+				return this._CategoryName;
+			}
+			set {
+				if ((this._CategoryName != value)) {
+					this.SendPropertyChanging();
+					this._CategoryName = value;
+					this.SendPropertyChanged("CategoryName");
 				}
 			}
 		}

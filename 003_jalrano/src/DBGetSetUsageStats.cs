@@ -32,7 +32,7 @@ namespace jalrano
 
             //Opens connection to the database
             var db = new DataClassesMainDataContext(PublicVars.PublicConnectionString);
-            IQueryable<UsageStats> q = from data in db.GetTable<UsageStats>() select data;
+            IQueryable<UsageStats> q = from data in db.GetTable<UsageStats>() where data.CategoryName == categoryName select data;
 
             return q.FirstOrDefault();
         }
