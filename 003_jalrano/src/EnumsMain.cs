@@ -119,7 +119,7 @@ namespace jalrano
         {
             Daily = 5,
             Weekly = 10,
-            Monthly = 10
+            Monthly = 15
         }
 
         public enum ReminderTypes
