@@ -284,6 +284,40 @@ namespace Tests
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM AppointmentsRecurring")));
         }
 
+        /// <summary>The booking's date and those of its series, for one employee.</summary>
+        static string Dates(string resource)
+        {
+            return Convert.ToString(Scalar("SELECT GROUP_CONCAT(d, ' ') FROM (SELECT substr(StartDate, 1, 10) AS d FROM AppointmentsMain WHERE ResourceID = "
+                + "(SELECT ID FROM ResourcesMain WHERE ResourceName = '" + resource + "') ORDER BY StartDate)"));
+        }
+
+        [Fact]
+        public void MonthlySeriesFallsOnTheChosenDateThroughADecember()
+        {
+            Setup();
+            UI.Expect<frmSchedulingMain>(f =>
+            {
+                UI.Get<DateTimePicker>(f, "dtpDate").Value = new DateTime(2027, 10, 20);
+                Pick(f, "Ann Stylist", "13:00");
+                ExpectEditor("Bea Client", true, "Cut");
+                UI.Expect<frmSchedulingRecurring>(r =>
+                {
+                    Assert.Equal("Recurring Appointment for Bea Client", r.Text);
+                    UI.Get<RadioButton>(r, "radRecurMonthly").Checked = true;
+                    Select(r, "cmbWhichDate", "15th");
+                    UI.Get<RadioButton>(r, "radEndBy").Checked = true;
+                    UI.Get<DateTimePicker>(r, "dtEndBy").Value = new DateTime(2028, 1, 31);
+                    UI.Answer("OK", "Recurring Appointment created.");
+                    UI.Click(r, "btnSaveAndClose");
+                });
+                UI.Click(f, "btnAdd");
+                f.Close();
+            });
+            UI.Run(ShowCalendar);
+
+            Assert.Equal("2027-10-20 2027-11-15 2027-12-15 2028-01-15", Dates("Ann Stylist"));
+        }
+
         [Fact]
         public void AnAppointmentWithoutACustomerIsRefused()
         {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
@@ -36,10 +37,10 @@ namespace jalrano
         {
             // Esc triggers btnClose, which only closes the form without writing anything.
             CancelButton = btnClose;
-            GetCaption();
             // ReadData must run before PopulateCombos, because PopulateCombos parses StartTime to
             // preselect the weekday.
             ReadData();
+            GetCaption();
 
             // Load always starts in weekly mode (5). The radio handlers switch to 30 for monthly,
             // and to 20 or 25 for the two monthly sub-options. SetupRecurType lays out only 5 and
@@ -101,6 +102,7 @@ namespace jalrano
             catch (Exception ex)
             {
                 PublicVars.PublicErrorLog.LogError(MethodBase.GetCurrentMethod().DeclaringType.Name.ToString(), MethodBase.GetCurrentMethod().Name.ToString(), ex.Message.ToString());
+                btnSaveAndClose.Enabled = false;
             }
         }
 
@@ -243,6 +245,7 @@ namespace jalrano
             cmbMonthlyWhichDay.Items.Add("Thursday");
             cmbMonthlyWhichDay.Items.Add("Friday");
             cmbMonthlyWhichDay.Items.Add("Saturday");
+            cmbMonthlyWhichDay.Text = cmbDayEveryWeek.Text;
         }
 
         private void radDateEveryMonth_CheckedChanged(System.Object sender, System.EventArgs e)
@@ -497,14 +500,15 @@ namespace jalrano
 
                 datDateToWorkWith = NewDate;
 
-                baseDate = datDateToWorkWith.AddMonths(1);
+                // The caller has already moved NewDate into the target month.
+                baseDate = datDateToWorkWith;
 
                 intDayNumber = DateAndTime.DatePart(DateInterval.Day, baseDate) - 1;
-                // This steps back to day 1 of the following month. For example, if AddMonths lands
-                // on day 17, subtracting 16 days gives day 1.
+                // This steps back to day 1 of that month. For example, from day 17, subtracting 16
+                // days gives day 1.
                 datDateToWorkWith = DateAndTime.DateAdd("d", (double)-intDayNumber, baseDate);
 
-                // now we're at the first day of the next month.  
+                // now we're at the first day of the month.  
                 // Now - we need to know if that day is the first day of the week that we're interested in - the one that matches the target day
 
                 TranslateWeekDayName();
@@ -512,6 +516,8 @@ namespace jalrano
                 GetTargetWeekDayNumber();
 
                 GetWeekNumber(); // this will gather information about which week this date appears in
+                // Day 1 is in the month's first week, for every occurrence of the series.
+                intWeekNumber = 1;
 
                 // This moves forward one week at a time until the counter reaches the chosen week
                 // (1 to 4).
@@ -532,14 +538,16 @@ namespace jalrano
                     datDateToWorkWith = DateAndTime.DateAdd("d", 1, datDateToWorkWith);
                 }
 
-                // at this point, datDateToWorkwith has the correct date, but it might be the first week of the new month instead of the last week of the
-                // previous month.  To set this right, we need to see if the current month that we're in is one more than the month
-                // that we started with.  If so, we need to add another week to jump to the last date of the previous month.
+                // at this point, datDateToWorkwith has the target day, but it is a week early when that day comes before the weekday
+                // of day 1 (for the 1st week it is then in the previous month).  Days 1 to 7 of a month hold its 1st such day,
+                // 8 to 14 its 2nd, and so on, so the day number shows whether we need to add another week.
 
-                if (DateAndTime.DatePart("m", datDateToWorkWith, FirstDayOfWeek.Sunday) != DateAndTime.DatePart("m", baseDate, FirstDayOfWeek.Sunday))
+                if ((datDateToWorkWith.Day - 1) / 7 + 1 != intTargetWeekNumber)
                 {
                     datDateToWorkWith = DateAndTime.DateAdd("ww", 1, datDateToWorkWith);
                 }
+
+                ReturnDate = datDateToWorkWith;
             }
 
             return ReturnDate;
@@ -555,141 +563,137 @@ namespace jalrano
             string newYear = "";
 
 
+            // The caller has already moved NewDate into the target month, so its own month and
+            // year are used, December too.
             newYear = NewDate.Year.ToString();
-            // Only December rolls the year forward. Every other month keeps its year and the month
-            // number itself is reused.
-            if (NewDate.Month.ToString() == "12")
-            {
-                newYear = Convert.ToString(int.Parse(NewDate.Year.ToString()) + 1);
-            }
 
             try
             {
-                // The string is parsed as month/day/year, so the result depends on the current
-                // culture's date order.
+                // The string is parsed as month/day/year with the invariant culture, so the result
+                // does not depend on the current culture's date order.
                 if (cmbWhichDate.Text == "1st")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/1/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/1/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "2nd")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/2/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/2/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "3rd")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/3/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/3/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "4th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/4/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/4/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "5th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/5/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/5/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "6th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/6/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/6/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "7th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/7/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/7/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "8th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/8/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/8/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "9th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/9/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/9/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "10th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/10/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/10/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "11th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/11/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/11/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "12th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/12/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/12/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "13th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/13/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/13/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "14th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/14/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/14/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "15th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/15/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/15/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "16th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/16/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/16/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "17th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/17/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/17/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "18th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/18/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/18/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "19th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/19/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/19/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "20th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/20/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/20/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "21st")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/21/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/21/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "22nd")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/22/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/22/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "23rd")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/23/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/23/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "24th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/24/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/24/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "25th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/25/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/25/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "26th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/26/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/26/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "27th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/27/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/27/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "28th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/28/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/28/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "29th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/29/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/29/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "30th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/30/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/30/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (cmbWhichDate.Text == "31st")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/31/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/31/" + newYear, CultureInfo.InvariantCulture);
                 }
                 ReturnDate = NewDate;
 
@@ -701,33 +705,34 @@ namespace jalrano
                 // not it is a leap year.
                 if (NewDate.Month.ToString() == "6" && cmbWhichDate.Text == "31st")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/30/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/30/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (NewDate.Month.ToString() == "9" && cmbWhichDate.Text == "31st")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/30/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/30/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (NewDate.Month.ToString() == "4" && cmbWhichDate.Text == "31st")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/30/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/30/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (NewDate.Month.ToString() == "11" && cmbWhichDate.Text == "31st")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/30/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/30/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (NewDate.Month.ToString() == "2" && cmbWhichDate.Text == "31st")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/28/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/28/" + newYear, CultureInfo.InvariantCulture);
                 }
 
                 else if (NewDate.Month.ToString() == "2" && cmbWhichDate.Text == "30th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/28/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/28/" + newYear, CultureInfo.InvariantCulture);
                 }
                 else if (NewDate.Month.ToString() == "2" && cmbWhichDate.Text == "29th")
                 {
-                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/28/" + newYear);
+                    NewDate = DateTime.Parse(NewDate.Month.ToString() + @"/28/" + newYear, CultureInfo.InvariantCulture);
                 }
+                ReturnDate = NewDate;
             }
             return ReturnDate;
         }
@@ -894,31 +899,31 @@ namespace jalrano
 
         private void GetTargetWeekDayNumber()
         {
-            if (cmbDayEveryWeek.Text == "Sunday")
+            if (cmbMonthlyWhichDay.Text == "Sunday")
             {
                 intTargetWeekDayNumber = 1;
             }
-            else if (cmbDayEveryWeek.Text == "Monday")
+            else if (cmbMonthlyWhichDay.Text == "Monday")
             {
                 intTargetWeekDayNumber = 2;
             }
-            else if (cmbDayEveryWeek.Text == "Tuesday")
+            else if (cmbMonthlyWhichDay.Text == "Tuesday")
             {
                 intTargetWeekDayNumber = 3;
             }
-            else if (cmbDayEveryWeek.Text == "Wednesday")
+            else if (cmbMonthlyWhichDay.Text == "Wednesday")
             {
                 intTargetWeekDayNumber = 4;
             }
-            else if (cmbDayEveryWeek.Text == "Thursday")
+            else if (cmbMonthlyWhichDay.Text == "Thursday")
             {
                 intTargetWeekDayNumber = 5;
             }
-            else if (cmbDayEveryWeek.Text == "Friday")
+            else if (cmbMonthlyWhichDay.Text == "Friday")
             {
                 intTargetWeekDayNumber = 6;
             }
-            else if (cmbDayEveryWeek.Text == "Saturday")
+            else if (cmbMonthlyWhichDay.Text == "Saturday")
             {
                 intTargetWeekDayNumber = 7;
             }
@@ -961,9 +966,9 @@ namespace jalrano
                 // directly.
                 StartDate = StartDate.AddDays(Conversion.Val(cmbEveryNumOfMonths.Text) * 7);
             }
-            else if (RecurType == 30)
+            else if (RecurType == 30 || RecurType == 20 || RecurType == 25)
             {
-                StartDate = StartDate.AddMonths(1);
+                StartDate = StartDate.AddMonths(Math.Max(1, Convert.ToInt32(Conversion.Val(cmbEveryNumOfMonths.Text))));
             }
 
             var objItemBLL = new DBGetSetItemsMain();
@@ -998,7 +1003,7 @@ namespace jalrano
 
                     StartDate = StartDate.AddDays(7 * Conversion.Val(cmbEveryNumOfMonths.Text));
                 }
-                else if (RecurType == 30)
+                else if (RecurType == 30 || RecurType == 20 || RecurType == 25)
                 {
                     newRecurringCategoryID = objItemBLL.GetCategoryID(Service1ID);        
                     // The next monthly date is computed before writing, so the written date is the
@@ -1008,9 +1013,9 @@ namespace jalrano
                     strDescription = datStartTime.ToString("t") + " " + strCustomerName + " " + Service1Name;
                     newRowID = objAppsTableBLL.WriteDataAndGetID(0, StartDate, datStartTime.ToString(), CustomerID, strCustomerName, ResourceID, objMethodsBLL.GetServiceCategoryCellColorByServiceCategoryID(newRecurringCategoryID), Length, 0, 15, false, newRecurringCategoryID, string.Empty, strDescription, false, RecurringID);
                     WriteServiceData(MainAppointmentID, newRowID);
-                    // After writing, the date advances a further month before the next pass
-                    // computes its target.
-                    StartDate = StartDate.AddMonths(1);
+                    // After writing, the date advances by the chosen number of months before the
+                    // next pass computes its target.
+                    StartDate = StartDate.AddMonths(Math.Max(1, Convert.ToInt32(Conversion.Val(cmbEveryNumOfMonths.Text))));
                 }
 
                 // This runs once per written appointment with the same two IDs. If the loop writes
@@ -1075,11 +1080,10 @@ namespace jalrano
                 // 84 days.
                 RetEndDate = RetEndDate.AddDays(numberOfAppointments * (7 * NewNumberOfAppointments));
             }
-            else if (RecurType == 30)
+            else if (RecurType == 30 || RecurType == 20 || RecurType == 25)
             {
-                // The monthly end is StartDate plus the occurrence count in months. The interval
-                // combo is ignored here.
-                RetEndDate = Convert.ToDateTime(RetEndDate.AddMonths(numberOfAppointments));
+                // The monthly end is StartDate plus the occurrence count times the month interval.
+                RetEndDate = Convert.ToDateTime(RetEndDate.AddMonths(numberOfAppointments * Math.Max(1, NewNumberOfAppointments)));
             }
 
             return RetEndDate;
