@@ -61,6 +61,13 @@ namespace Tests
                         UI.Click(service, "btnSaveAndClose");
                     });
                     UI.Click(list, "btnEdit");
+                    // Add, with that row still picked, opens an empty service
+                    UI.Expect<frmServicesMod>(service =>
+                    {
+                        Assert.Equal("", UI.Get<TextBox>(service, "txtItemName").Text);
+                        service.Close();
+                    });
+                    UI.Click(list, "btnAdd");
                     FormSteps.ClickRow(list, "ItemName", "Colour");
                     UI.Answer("Yes", "Delete?");
                     UI.Click(list, "btnDelete");

@@ -274,9 +274,8 @@ namespace jalrano
         private void LoadMod(bool editRecord_1)
         {
             ApplicationIdentity appID = new ApplicationIdentity();
-            // The dialog takes ItemID whether editRecord_1 is true or false, so Add passes
-            // whatever ID was last selected.
-            frmServicesMod a = new frmServicesMod(ItemID);
+            // The dialog takes ItemID only when editing; Add passes 0 so a new record is created.
+            frmServicesMod a = new frmServicesMod(editRecord_1 ? ItemID : 0);
             // ShowDialog blocks, so callers rebind the grid only after the dialog has closed.
             a.ShowDialog();
         }
