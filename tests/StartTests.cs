@@ -131,6 +131,16 @@ namespace Tests
         }
 
         [Fact]
+        public void ADatabaseThatCannotBeReadEndsTheStartAfterItsMessage()
+        {
+            File.Delete(Path.Combine(folder, TestDatabase.FileName));
+            UI.Answer("OK", "There has been a problem accessing your database.");
+            frmSplash splash = null;
+            UI.Run(() => splash = Splash());
+            Assert.False(splash.Visible);
+        }
+
+        [Fact]
         public void ATrialPastItsEndOffersOnlyActivateAndClose()
         {
             Splash().Close();

@@ -59,6 +59,7 @@ namespace jalrano
             if (!PassDBCheck())
             {
                 Application.Exit();
+                return;
             }
             var gC = new DBGetSetCommon();
             var gSM = new DBGetSetSettingsMain();
@@ -118,7 +119,9 @@ namespace jalrano
             var gC = new DBGetSetCommon();
             try
             {
-                int quickCount = gC.GetRecordCount("select ID from SettingsMain");
+                // GetRecordCount logs its own failures and returns 0, so the check opens the
+                // database itself.
+                new GetData().GetSQLiteConnection().Close();
             }
             catch (Exception)
             {
