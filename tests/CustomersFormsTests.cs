@@ -88,6 +88,10 @@ namespace Tests
                             Assert.Equal("6R 20 vol", UI.Get<TextBox>(notes, "txtDetails").Text);
                             UI.Type(notes, "txtDetails", "6R 30 vol");
                             UI.Click(notes, "btnUpdate");
+                            // Update again, with no row picked since, changes no note
+                            UI.Type(notes, "txtSubject", "Copper");
+                            UI.Type(notes, "txtDetails", "8N 40 vol");
+                            UI.Click(notes, "btnUpdate");
                             FormSteps.ClickRow(notes, "Subject", "Ash");
                             UI.Click(notes, "btnDelete");
                             notes.Close();

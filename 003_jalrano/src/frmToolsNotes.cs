@@ -197,10 +197,11 @@ namespace jalrano
 
 		private void btnUpdate_Click(object sender, System.EventArgs e)
 		{
-			if (PassValidations())
+			if (GridClicked && NoteID != 0 && PassValidations())
 			{
 				WriteData(false);
 				ClearFields();
+				GridClicked = false;
 			}
 		}
 
