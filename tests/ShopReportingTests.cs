@@ -123,7 +123,7 @@ namespace Tests
         }
 
         [Fact]
-        public void OrderTotalsSumsPricesPerTypeAndTaxesOfEveryItemButNotOfFees()
+        public void OrderTotalsSumsPricesPerTypeAndTaxesOfEveryItemAndFee()
         {
             TestDatabase.Create();
             Exec("INSERT INTO OrdersMain (CustomerID, OrderNumber) VALUES (@p0, @p1)", 1, 1001);
@@ -137,12 +137,12 @@ namespace Tests
 
             Assert.Equal(80m, totals.TotalParts);         // SinglePrice summed, Qty not applied
             Assert.Equal(50m, totals.TotalLabor);
-            Assert.Equal(0m, totals.TotalShopMaterials);  // type 35 is never summed
+            Assert.Equal(8m, totals.TotalShopMaterials);
             Assert.Equal(10m, totals.TotalFees);
-            Assert.Equal(140m, totals.SubTotal);          // parts, labour, sublets, misc items, fees
-            Assert.Equal(7m, totals.TotalTax1);           // every item's tax, shop materials too, but not the fee's
-            Assert.Equal(9.75m, totals.TotalTax2);
-            Assert.Equal(156.75m, totals.GrandTotal);
+            Assert.Equal(148m, totals.SubTotal);          // parts, labour, sublets, misc items, shop materials, fees
+            Assert.Equal(8m, totals.TotalTax1);           // every item's tax and the fee's
+            Assert.Equal(11.75m, totals.TotalTax2);
+            Assert.Equal(167.75m, totals.GrandTotal);
             Assert.Equal(48m, totals.TotalCost);
         }
     }

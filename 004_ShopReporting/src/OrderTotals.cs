@@ -37,11 +37,11 @@ namespace ShopReporting
             OrderID = orderID;
             // SumItems must run before the grand total, because it fills SubTotal.
             SumItems(OrderID);
-            SumTotalTax(OrderID);
-            // These two calls set the final tax values. They replace whatever SumTotalTax stored,
-            // and they sum each tax column across every item type in the order.
+            // These two calls sum each tax column across every item type in the order.
             TotalTax1 = GetTaxTotals(OrderID, true);
             TotalTax2 = GetTaxTotals(OrderID, false);
+            // SumTotalTax sets the final tax values, replacing the sums above and adding the fee taxes.
+            SumTotalTax(OrderID);
             // Example: a subtotal of 160, Tax1 of 12 and Tax2 of 4 gives a grand total of 176.
             GrandTotal = SubTotal + TotalTax1 + TotalTax2;
 
@@ -161,7 +161,7 @@ namespace ShopReporting
             TotalLabor = GetTotalPreTaxByItemType(orderID, 10);
             TotalSublets = GetTotalPreTaxByItemType(orderID, 15);
             TotalMiscItems = GetTotalPreTaxByItemType(orderID, 25);
-            // GetTotalPreTaxByItemType has no case for 35, so this total is always 0.
+            // Shop materials are item type 35.
             TotalShopMaterials = GetTotalPreTaxByItemType(orderID, 35);
             // Fees come from OrderMethods, not from summing OrdersItems.
             TotalFees = om.GetFees(OrderID, ConnectionString);
@@ -169,7 +169,7 @@ namespace ShopReporting
             SubTotal = TotalParts + TotalLabor + TotalSublets + TotalMiscItems + TotalShopMaterials + TotalFees;
         }
         /// <summary>
-        /// Only types 5, 10, 15 and 25 are queried. Any other code returns 0.
+        /// Only types 5, 10, 15, 25 and 35 are queried. Any other code returns 0.
         /// </summary>
         public decimal GetTotalPreTaxByItemType(int orderID_1, int itemType_1)
         {
@@ -189,6 +189,10 @@ namespace ShopReporting
                     break;
 
                 case 25:
+                    sum = GetItemTotals(orderID_1, itemType_1);
+                    break;
+
+                case 35:
                     sum = GetItemTotals(orderID_1, itemType_1);
                     break;
             }
