@@ -235,12 +235,12 @@ namespace jalrano
             
             try
             {
-                intMinutes = Convert.ToInt32(endTime.Subtract(startTime).TotalMinutes); //HELPDESK ISSUE#2538
+                intMinutes = Convert.ToInt32(endTime.Subtract(startTime).TotalMinutes);
             }
             catch (Exception Ex)
             {
-                PublicVars.PublicErrorLog.LogError(MethodBase.GetCurrentMethod().DeclaringType.Name.ToString(), MethodBase.GetCurrentMethod().Name.ToString(), Ex.Message.ToString()); //HELPDESK ISSUE#2538
-                intMinutes = 30; //Defaulting to 30 minutes needed to prevent error //HELPDESK ISSUE#2538
+                PublicVars.PublicErrorLog.LogError(MethodBase.GetCurrentMethod().DeclaringType.Name.ToString(), MethodBase.GetCurrentMethod().Name.ToString(), Ex.Message.ToString());
+                intMinutes = 30; //Defaulting to 30 minutes needed to prevent error
             }
 
             return intMinutes;
