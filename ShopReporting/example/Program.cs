@@ -1,4 +1,4 @@
-// The caller's part for the report forms of 004_ShopReporting, which nothing in the scheduling program
+// The caller's part for the report forms of ShopReporting, which nothing in the scheduling program
 // opens. Run in an empty folder: it makes the database there with the setup program (SelleNor.exe),
 // stages one customer estimate (parts, labour, a fee) and one partial payment with parameterized SQL,
 // prints the order's totals (OrderTotals), which the printed estimate and receipt then carry, opens each
