@@ -18,16 +18,16 @@ namespace SelleNor
         /// Sends the statement to the engine chosen by PublicVars.SQLCeDB; the name argument only
         /// identifies the caller.
         /// </summary>
-        public void RunQuery(string sql, string classMethodName_1)
+        public void RunQuery(string sql, string callerName)
         {
 
             if (PublicVars.SQLCeDB)
             {
-                RunSQLCeQuery(sql, classMethodName_1);
+                RunSQLCeQuery(sql, callerName);
             }
             else 
             {
-                RunSqlQuery(sql, classMethodName_1);
+                RunSqlQuery(sql, callerName);
             }
         }
 
@@ -35,7 +35,7 @@ namespace SelleNor
         /// Any failure, such as a table or column that already exists, is caught and not rethrown,
         /// so schema steps can be rerun.
         /// </summary>
-        public void RunSQLCeQuery(string sql, string classMethodName_1)
+        public void RunSQLCeQuery(string sql, string callerName)
         {
             SqlCeConnection connection = new SqlCeConnection(ConnectionString);
             SqlCeCommand command = new SqlCeCommand(sql, connection);
@@ -51,15 +51,15 @@ namespace SelleNor
             catch (Exception)
             {
                 connection.Close();
-                string MethodName_1 = string.Empty;
+                string methodName = string.Empty;
                 // An empty name falls back to this class's own name.
-                if (classMethodName_1 != string.Empty)
+                if (callerName != string.Empty)
                 {
-                    MethodName_1 = classMethodName_1;
+                    methodName = callerName;
                 }
                 else
                 {
-                    MethodName_1 = System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name.ToString();
+                    methodName = System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name.ToString();
                 }
             }
         }
@@ -68,7 +68,7 @@ namespace SelleNor
         /// Same contract as the Compact version but for SQL Server; the connection is closed on
         /// both paths.
         /// </summary>
-        public void RunSqlQuery(string sql, string classMethodName_1)
+        public void RunSqlQuery(string sql, string callerName)
         {
             SqlConnection connection = new SqlConnection(ConnectionString);
             SqlCommand command = new SqlCommand(sql, connection);
@@ -83,14 +83,14 @@ namespace SelleNor
             }
             catch (Exception)
             {
-                string MethodName_1 = string.Empty;
-                if (classMethodName_1 != string.Empty)
+                string methodName = string.Empty;
+                if (callerName != string.Empty)
                 {
-                    MethodName_1 = classMethodName_1;
+                    methodName = callerName;
                 }
                 else
                 {
-                    MethodName_1 = System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name.ToString();
+                    methodName = System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name.ToString();
                 }
                 connection.Close();
             }

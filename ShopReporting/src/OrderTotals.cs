@@ -122,7 +122,7 @@ namespace ShopReporting
         /// touching the error log. A DBNull tax value in any row stops the loop, logs the error,
         /// and returns the partial sum.
         /// </summary>
-        public decimal SumTax(int itemType, bool tax1_1, int orderID)
+        public decimal SumTax(int itemType, bool tax1, int orderID)
         {
             decimal sum = 0;
             string strSQL = "SELECT * from OrdersItems where ItemType=" + itemType + " and OrderID=" + orderID;
@@ -133,7 +133,7 @@ namespace ShopReporting
                 ds = gd.ReadData(strSQL, ConnectionString);
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
-                    if (tax1_1)
+                    if (tax1)
                     {
                         sum = sum + Convert.ToDecimal(dr["Tax1"]);
                     }
@@ -171,29 +171,29 @@ namespace ShopReporting
         /// <summary>
         /// Only types 5, 10, 15, 25 and 35 are queried. Any other code returns 0.
         /// </summary>
-        public decimal GetTotalPreTaxByItemType(int orderID_1, int itemType_1)
+        public decimal GetTotalPreTaxByItemType(int orderID, int itemType)
         {
             decimal sum = 0;
-            switch (itemType_1)
+            switch (itemType)
             {
                 case 10:
-                    sum = GetItemTotals(orderID_1, itemType_1);
+                    sum = GetItemTotals(orderID, itemType);
                     break;
 
                 case 5:
-                    sum = GetItemTotals(orderID_1, itemType_1);
+                    sum = GetItemTotals(orderID, itemType);
                     break;
 
                 case 15:
-                    sum = GetItemTotals(orderID_1, itemType_1);
+                    sum = GetItemTotals(orderID, itemType);
                     break;
 
                 case 25:
-                    sum = GetItemTotals(orderID_1, itemType_1);
+                    sum = GetItemTotals(orderID, itemType);
                     break;
 
                 case 35:
-                    sum = GetItemTotals(orderID_1, itemType_1);
+                    sum = GetItemTotals(orderID, itemType);
                     break;
             }
             return sum;

@@ -41,7 +41,7 @@ namespace Sulu
 		/// this procedure runs a SQL insert/update statement
 		/// </summary>
 		/// <param name="sql"></param>
-		public void RunQuery(string sql,string classMethodName_1)
+		public void RunQuery(string sql,string callerName)
 		{
             // Any failure, including opening the connection, is caught and logged here. The caller
             // never gets an exception and cannot tell whether the statement ran.
@@ -61,9 +61,9 @@ namespace Sulu
                 string classMethodName="";
                 // Only an exactly empty string falls back to the declaring type name. A null
                 // argument is taken as given.
-                if (classMethodName_1 != string.Empty)
+                if (callerName != string.Empty)
                 {
-                    classMethodName = classMethodName_1;
+                    classMethodName = callerName;
                 }
                 else
                 {
@@ -84,7 +84,7 @@ namespace Sulu
         /// does not report and errors
         /// </summary>
         /// <param name="sql"></param>
-        public void RunQueryNoError(string sql, string classMethodName_1)
+        public void RunQueryNoError(string sql, string callerName)
         {
             // Every exception is discarded. The caller gets no sign that the statement failed.
             try

@@ -157,18 +157,18 @@ namespace Sulu
         /// this procedure
         /// will copy a file into the destination folder
         /// </summary>
-        /// <param name="sourcePath_1"></param>
-        /// <param name="destinationPath_1"></param>
-        /// <param name="filename_1"></param>
-        public void FileCopy(string sourcePath_1, string destinationPath_1, string filename_1)
+        /// <param name="sourcePath"></param>
+        /// <param name="destinationPath"></param>
+        /// <param name="filename"></param>
+        public void FileCopy(string sourcePath, string destinationPath, string filename)
         {
             try
             {
-                if (File.Exists(sourcePath_1))
+                if (File.Exists(sourcePath))
                 {
                     // File.Copy does not overwrite. If the target exists, the error is swallowed
                     // and the old file stays. A missing source also does nothing.
-                    File.Copy(sourcePath_1, destinationPath_1 + "\\" + filename_1);
+                    File.Copy(sourcePath, destinationPath + "\\" + filename);
                 }
             }
             catch (Exception)
@@ -180,14 +180,14 @@ namespace Sulu
         /// <summary>
         /// this procedure is used to delete a file
         /// </summary>
-        /// <param name="fileToDelete_1"></param>
-        public void FileDelete(string fileToDelete_1)
+        /// <param name="fileToDelete"></param>
+        public void FileDelete(string fileToDelete)
         {
             try
             {
-                if (File.Exists(fileToDelete_1))
+                if (File.Exists(fileToDelete))
                 {
-                    File.Delete(fileToDelete_1);
+                    File.Delete(fileToDelete);
                 }
             }
             catch (Exception)

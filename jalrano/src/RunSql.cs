@@ -14,7 +14,7 @@ namespace jalrano
             ConnectionString = PublicVars.PublicConnectionString;
         }
 
-        public void RunQuery(string sql, string classMethodName_1)
+        public void RunQuery(string sql, string callerName)
         {
             try
             {
@@ -33,9 +33,9 @@ namespace jalrano
             {
                 string strClassMethodName = string.Empty;
 
-                if (classMethodName_1 != string.Empty)
+                if (callerName != string.Empty)
                 {
-                    strClassMethodName = classMethodName_1;
+                    strClassMethodName = callerName;
                 }
                 else
                 {
@@ -51,7 +51,7 @@ namespace jalrano
         /// Does not include error email and logging
         /// </summary>
         /// <param name="sql"></param>
-        public void RunQueryNoError(string sql, string classMethodName_1)
+        public void RunQueryNoError(string sql, string callerName)
         {
             try
             {
@@ -72,7 +72,7 @@ namespace jalrano
         /// Does not include error email and logging
         /// </summary>
         /// <param name="sql"></param>
-        public void RunQueryErrorLoggingNoError(string sql, string classMethodName_1)
+        public void RunQueryErrorLoggingNoError(string sql, string callerName)
         {
             try
             {

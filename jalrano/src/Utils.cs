@@ -64,13 +64,13 @@ namespace jalrano
             return DefaultDate;
         }
 
-        public void FileCopy(string sourcePath_1, string destinationPath_1, string filename_1)
+        public void FileCopy(string sourcePath, string destinationPath, string filename)
         {
             try
             {
-                if (File.Exists(sourcePath_1))
+                if (File.Exists(sourcePath))
                 {
-                    File.Copy(sourcePath_1, destinationPath_1 + "\\" + filename_1);
+                    File.Copy(sourcePath, destinationPath + "\\" + filename);
                 }
             }
             catch (Exception)
@@ -78,13 +78,13 @@ namespace jalrano
             }
         }
 
-        public void FileDelete(string fileToDelete_1)
+        public void FileDelete(string fileToDelete)
         {
             try
             {
-                if (File.Exists(fileToDelete_1))
+                if (File.Exists(fileToDelete))
                 {
-                    File.Delete(fileToDelete_1);
+                    File.Delete(fileToDelete);
                 }
             }
             catch (Exception)

@@ -439,7 +439,7 @@ namespace jalrano
         /// Exactly one empty fails. When both are set, start must be strictly before end and both
         /// must lie within the business-day bounds, inclusive.
         /// </summary>
-        private bool PassTimeValidate2( string StartTime,string  EndTime,string dayName_1)
+        private bool PassTimeValidate2( string StartTime,string  EndTime,string dayName)
         {
             bool pass = false;
             pass = true;
@@ -447,14 +447,14 @@ namespace jalrano
 
             if (StartTime == string.Empty && EndTime.Length > 0)
             {
-                MessageBox.Show(dayName_1 + " Start Time not valid.");
+                MessageBox.Show(dayName + " Start Time not valid.");
                 pass = false;
                 return pass;
             }
 
             if (EndTime == string.Empty && StartTime.Length > 0)
             {
-                MessageBox.Show(dayName_1 + " End Time not valid.");
+                MessageBox.Show(dayName + " End Time not valid.");
                 pass = false;
                 return pass;
             }
@@ -465,13 +465,13 @@ namespace jalrano
                 // DateTime.Parse reads them back under the same culture.
                 if (DateTime.Parse(StartTime) == DateTime.Parse(EndTime))
                 {
-                    MessageBox.Show(dayName_1 + " Start Time should not be the same as End Time");
+                    MessageBox.Show(dayName + " Start Time should not be the same as End Time");
                     pass = false;
                     return pass;
                 }
                 if (DateTime.Parse(StartTime) > DateTime.Parse(EndTime))
                 {
-                    MessageBox.Show(dayName_1 + " Start Time should not be later than End Time");
+                    MessageBox.Show(dayName + " Start Time should not be later than End Time");
                     pass = false;
                     return pass;
                 }
@@ -479,13 +479,13 @@ namespace jalrano
                 // use a format DateTime.Parse accepts, or this throws.
                 if (DateTime.Parse(StartTime) < DateTime.Parse(WorkdayStartTime))
                 {
-                    MessageBox.Show(dayName_1 + " Start Time should not be before Start of Day (" + Convert.ToString(WorkdayStartTime) + ")");
+                    MessageBox.Show(dayName + " Start Time should not be before Start of Day (" + Convert.ToString(WorkdayStartTime) + ")");
                     pass = false;
                     return pass;
                 }
                 if (DateTime.Parse(EndTime) > DateTime.Parse(WorkdayEndTime))
                 {
-                    MessageBox.Show(dayName_1 + " End Time should not be after End of Day (" + Convert.ToString(WorkdayEndTime) + ")");
+                    MessageBox.Show(dayName + " End Time should not be after End of Day (" + Convert.ToString(WorkdayEndTime) + ")");
                     pass = false;
                     return pass;
                 }
@@ -493,13 +493,13 @@ namespace jalrano
 
             if (StartTime.Length == 0 && EndTime.Length > 0)
             {
-                MessageBox.Show(dayName_1 + " Start Time not valid.");
+                MessageBox.Show(dayName + " Start Time not valid.");
                 pass = false;
                 return pass;
             }
             else if (EndTime.Length == 0 && StartTime.Length > 0)
             {
-                MessageBox.Show(dayName_1 + " End Time not valid.");
+                MessageBox.Show(dayName + " End Time not valid.");
                 pass = false;
                 return pass;
             }

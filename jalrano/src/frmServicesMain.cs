@@ -271,11 +271,11 @@ namespace jalrano
         {
         }
         #endregion
-        private void LoadMod(bool editRecord_1)
+        private void LoadMod(bool editRecord)
         {
             ApplicationIdentity appID = new ApplicationIdentity();
             // The dialog takes ItemID only when editing; Add passes 0 so a new record is created.
-            frmServicesMod a = new frmServicesMod(editRecord_1 ? ItemID : 0);
+            frmServicesMod a = new frmServicesMod(editRecord ? ItemID : 0);
             // ShowDialog blocks, so callers rebind the grid only after the dialog has closed.
             a.ShowDialog();
         }
