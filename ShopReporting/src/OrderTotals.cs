@@ -156,43 +156,42 @@ namespace ShopReporting
         public void SumItems(int orderID)
         {
             OrderMethods om = new OrderMethods(ConnectionString);
-            // The numbers are ItemTypes codes: Parts, Labor, Sublets, MiscItems and ShopMats.
-            TotalParts = GetTotalPreTaxByItemType(orderID, 5);
-            TotalLabor = GetTotalPreTaxByItemType(orderID, 10);
-            TotalSublets = GetTotalPreTaxByItemType(orderID, 15);
-            TotalMiscItems = GetTotalPreTaxByItemType(orderID, 25);
-            // Shop materials are item type 35.
-            TotalShopMaterials = GetTotalPreTaxByItemType(orderID, 35);
+            TotalParts = GetTotalPreTaxByItemType(orderID, (int)EnumsMain.ItemTypes.Parts);
+            TotalLabor = GetTotalPreTaxByItemType(orderID, (int)EnumsMain.ItemTypes.Labor);
+            TotalSublets = GetTotalPreTaxByItemType(orderID, (int)EnumsMain.ItemTypes.Sublets);
+            TotalMiscItems = GetTotalPreTaxByItemType(orderID, (int)EnumsMain.ItemTypes.MiscItems);
+            TotalShopMaterials = GetTotalPreTaxByItemType(orderID, (int)EnumsMain.ItemTypes.ShopMats);
             // Fees come from OrderMethods, not from summing OrdersItems.
             TotalFees = om.GetFees(OrderID, ConnectionString);
             // Example: parts 100, labor 50, fees 10 and everything else 0 gives a subtotal of 160.
             SubTotal = TotalParts + TotalLabor + TotalSublets + TotalMiscItems + TotalShopMaterials + TotalFees;
         }
         /// <summary>
-        /// Only types 5, 10, 15, 25 and 35 are queried. Any other code returns 0.
+        /// Only parts, labour, sublets, misc items and shop materials are queried. Any other code
+        /// returns 0.
         /// </summary>
         public decimal GetTotalPreTaxByItemType(int orderID, int itemType)
         {
             decimal sum = 0;
             switch (itemType)
             {
-                case 10:
+                case (int)EnumsMain.ItemTypes.Labor:
                     sum = GetItemTotals(orderID, itemType);
                     break;
 
-                case 5:
+                case (int)EnumsMain.ItemTypes.Parts:
                     sum = GetItemTotals(orderID, itemType);
                     break;
 
-                case 15:
+                case (int)EnumsMain.ItemTypes.Sublets:
                     sum = GetItemTotals(orderID, itemType);
                     break;
 
-                case 25:
+                case (int)EnumsMain.ItemTypes.MiscItems:
                     sum = GetItemTotals(orderID, itemType);
                     break;
 
-                case 35:
+                case (int)EnumsMain.ItemTypes.ShopMats:
                     sum = GetItemTotals(orderID, itemType);
                     break;
             }
@@ -206,18 +205,18 @@ namespace ShopReporting
             OrderMethods om = new OrderMethods(ConnectionString);
             TotalTax1 = 0;
             TotalTax2 = 0;
-            TotalTax1 = SumTax(5, true, orderID);
-            TotalTax1 = TotalTax1 + SumTax(10, true, orderID);
-            TotalTax1 = TotalTax1 + SumTax(15, true, orderID);
-            TotalTax1 = TotalTax1 + SumTax(25, true, orderID);
-            TotalTax1 = TotalTax1 + SumTax(35, true, orderID);
+            TotalTax1 = SumTax((int)EnumsMain.ItemTypes.Parts, true, orderID);
+            TotalTax1 = TotalTax1 + SumTax((int)EnumsMain.ItemTypes.Labor, true, orderID);
+            TotalTax1 = TotalTax1 + SumTax((int)EnumsMain.ItemTypes.Sublets, true, orderID);
+            TotalTax1 = TotalTax1 + SumTax((int)EnumsMain.ItemTypes.MiscItems, true, orderID);
+            TotalTax1 = TotalTax1 + SumTax((int)EnumsMain.ItemTypes.ShopMats, true, orderID);
             TotalTax1 = TotalTax1 + om.GetFeesTotalTax(orderID, false);
 
-            TotalTax2 = SumTax(5, false, orderID);
-            TotalTax2 = TotalTax2 + SumTax(10, false, orderID);
-            TotalTax2 = TotalTax2 + SumTax(15, false, orderID);
-            TotalTax2 = TotalTax2 + SumTax(25, false, orderID);
-            TotalTax2 = TotalTax2 + SumTax(35, false, orderID);
+            TotalTax2 = SumTax((int)EnumsMain.ItemTypes.Parts, false, orderID);
+            TotalTax2 = TotalTax2 + SumTax((int)EnumsMain.ItemTypes.Labor, false, orderID);
+            TotalTax2 = TotalTax2 + SumTax((int)EnumsMain.ItemTypes.Sublets, false, orderID);
+            TotalTax2 = TotalTax2 + SumTax((int)EnumsMain.ItemTypes.MiscItems, false, orderID);
+            TotalTax2 = TotalTax2 + SumTax((int)EnumsMain.ItemTypes.ShopMats, false, orderID);
             TotalTax2 = TotalTax2 + om.GetFeesTotalTax(orderID, true);
 
         }
