@@ -42,10 +42,10 @@ namespace jalrano
             ReadData();
             GetCaption();
 
-            // Load always starts in weekly mode (5). The radio handlers switch to 30 for monthly,
-            // and to 20 or 25 for the two monthly sub-options. SetupRecurType lays out only 5 and
-            // 30.
-            RecurType = 5;
+            // Load always starts in weekly mode. The radio handlers switch to monthly, and to date
+            // or day every month for the two monthly sub-options. SetupRecurType lays out only
+            // weekly and monthly.
+            RecurType = (int)EnumsMain.RecurType.Weekly;
             SetupRecurType();
             PopulateCombos();
             SetFormProperties();
@@ -252,7 +252,7 @@ namespace jalrano
         {
             if (radDateEveryMonth.Checked == true)
             {
-                RecurType = 20;
+                RecurType = (int)EnumsMain.RecurType.DateEveryMonth;
                 SetupRecurType();
             }
         }
@@ -261,7 +261,7 @@ namespace jalrano
         {
             if (radDayEveryMonth.Checked == true)
             {
-                RecurType = 25;
+                RecurType = (int)EnumsMain.RecurType.DayEveryMonth;
                 SetupRecurType();
             }
         }
@@ -274,7 +274,7 @@ namespace jalrano
         {
             FigureOutWhichWeek();
 
-            if (RecurType == 30)
+            if (RecurType == (int)EnumsMain.RecurType.Monthly)
             {
                 // Monthly layout is 20 pixels taller than weekly. The monthly group ends lower, so
                 // the range group and buttons shift down by 20.
@@ -306,7 +306,7 @@ namespace jalrano
                 btnClose.Top = 245;
                 btnClose.Left = 225;
             }
-            else if (RecurType == 5)
+            else if (RecurType == (int)EnumsMain.RecurType.Weekly)
             {
                 Width = 349;
                 Height = 311;
@@ -429,7 +429,7 @@ namespace jalrano
 
             // Any value that reaches this check has already passed the < 1 test above, so this
             // repeats the zero check for weekly mode.
-            if (RecurType == 5)
+            if (RecurType == (int)EnumsMain.RecurType.Weekly)
             {
                 if (radEndAfter.Checked == true)
                 {
@@ -442,9 +442,9 @@ namespace jalrano
                 }
             }
 
-            if (RecurType == 10)
+            if (RecurType == (int)EnumsMain.RecurType.EveryNumOfMonths)
             {
-                // RecurType 10 is never assigned in this form, so these checks apply only if
+                // EveryNumOfMonths is never assigned in this form, so these checks apply only if
                 // another caller sets it.
                 if (cmbWhichWeek.Text != "1st" && cmbWhichWeek.Text != "2nd" && cmbWhichWeek.Text != "3rd" && cmbWhichWeek.Text != "4th")
                 {
@@ -460,7 +460,7 @@ namespace jalrano
                     return flgValid;
                 }
             }
-            else if (RecurType == 5)
+            else if (RecurType == (int)EnumsMain.RecurType.Weekly)
             {
                 // The text must match "1" to "10" exactly; " 2" or "02" is rejected. This keeps
                 // AddDays in AddApptsToSched from receiving an unparsed interval.
@@ -960,13 +960,13 @@ namespace jalrano
 
             StartDate = Convert.ToDateTime(this.StartDate);
 
-            if (RecurType == 5)
+            if (RecurType == (int)EnumsMain.RecurType.Weekly)
             {
                 // Weekly steps are 7 × interval days. Val returns a double, which AddDays accepts
                 // directly.
                 StartDate = StartDate.AddDays(Conversion.Val(cmbEveryNumOfMonths.Text) * 7);
             }
-            else if (RecurType == 30 || RecurType == 20 || RecurType == 25)
+            else if (RecurType == (int)EnumsMain.RecurType.Monthly || RecurType == (int)EnumsMain.RecurType.DateEveryMonth || RecurType == (int)EnumsMain.RecurType.DayEveryMonth)
             {
                 StartDate = StartDate.AddMonths(Math.Max(1, Convert.ToInt32(Conversion.Val(cmbEveryNumOfMonths.Text))));
             }
@@ -986,7 +986,7 @@ namespace jalrano
             // inclusive.
             while (StartDate <= datEndDate)
             {
-                if (RecurType == 5)
+                if (RecurType == (int)EnumsMain.RecurType.Weekly)
                 {
                     // The new date is combined with the original clock time, so every occurrence
                     // keeps the original hour and minute.
@@ -1003,7 +1003,7 @@ namespace jalrano
 
                     StartDate = StartDate.AddDays(7 * Conversion.Val(cmbEveryNumOfMonths.Text));
                 }
-                else if (RecurType == 30 || RecurType == 20 || RecurType == 25)
+                else if (RecurType == (int)EnumsMain.RecurType.Monthly || RecurType == (int)EnumsMain.RecurType.DateEveryMonth || RecurType == (int)EnumsMain.RecurType.DayEveryMonth)
                 {
                     newRecurringCategoryID = objItemBLL.GetCategoryID(Service1ID);        
                     // The next monthly date is computed before writing, so the written date is the
@@ -1046,7 +1046,7 @@ namespace jalrano
         {
             if (radRecurMonthly.Checked == true)
             {
-                RecurType = 30;
+                RecurType = (int)EnumsMain.RecurType.Monthly;
                 SetupRecurType();
             }
         }
@@ -1055,7 +1055,7 @@ namespace jalrano
         {
             if (radRecurWeekly.Checked == true)
             {
-                RecurType = 5;
+                RecurType = (int)EnumsMain.RecurType.Weekly;
                 SetupRecurType();
             }
         }
@@ -1074,13 +1074,13 @@ namespace jalrano
             NewNumberOfAppointments = Convert.ToInt32(Conversion.Val(cmbEveryNumOfMonths.Text));
             RetEndDate = Convert.ToDateTime(StartDate);
 
-            if (RecurType == 5)
+            if (RecurType == (int)EnumsMain.RecurType.Weekly)
             {
                 // Occurrences × 7 × interval days. For example, 4 occurrences every 3 weeks gives
                 // 84 days.
                 RetEndDate = RetEndDate.AddDays(numberOfAppointments * (7 * NewNumberOfAppointments));
             }
-            else if (RecurType == 30 || RecurType == 20 || RecurType == 25)
+            else if (RecurType == (int)EnumsMain.RecurType.Monthly || RecurType == (int)EnumsMain.RecurType.DateEveryMonth || RecurType == (int)EnumsMain.RecurType.DayEveryMonth)
             {
                 // The monthly end is StartDate plus the occurrence count times the month interval.
                 RetEndDate = Convert.ToDateTime(RetEndDate.AddMonths(numberOfAppointments * Math.Max(1, NewNumberOfAppointments)));
