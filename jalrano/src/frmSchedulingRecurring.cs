@@ -506,7 +506,7 @@ namespace jalrano
                 intDayNumber = DateAndTime.DatePart(DateInterval.Day, baseDate) - 1;
                 // This steps back to day 1 of that month. For example, from day 17, subtracting 16
                 // days gives day 1.
-                datDateToWorkWith = DateAndTime.DateAdd("d", (double)-intDayNumber, baseDate);
+                datDateToWorkWith = DateAndTime.DateAdd("d", -intDayNumber, baseDate);
 
                 // now we're at the first day of the month.  
                 // Now - we need to know if that day is the first day of the week that we're interested in - the one that matches the target day
@@ -742,7 +742,7 @@ namespace jalrano
             DateTime currentDate = default(DateTime);
             // The week is counted from the original appointment's StartDate, not from
             // datDateToWorkWith.
-            currentDate = Convert.ToDateTime(StartDate);
+            currentDate = StartDate;
 
             int intDayOfTheYear = 0;
             int intFirstDayOfTheWeek = 0;
@@ -952,13 +952,13 @@ namespace jalrano
             {
                 // The picker value includes its time of day. The loop compares it against dates
                 // whose time part is whatever StartDate carried.
-                datEndDate = Convert.ToDateTime(dtEndBy.Value);
+                datEndDate = dtEndBy.Value;
             }
 
             string strCustomerName = string.Empty;
             strCustomerName = objCustomersBLL.GetCustomerName(CustomerID);
 
-            StartDate = Convert.ToDateTime(this.StartDate);
+            StartDate = this.StartDate;
 
             if (RecurType == (int)EnumsMain.RecurType.Weekly)
             {
@@ -1067,23 +1067,23 @@ namespace jalrano
         private DateTime GetEndRecurDate(int numberOfAppointments)
         {
             DateTime RetEndDate = default(DateTime);
-            int NewNumberOfAppointments = 0;
+            int Interval = 0;
 
             // The interval comes from the same combo the weekly loop uses, so the end date matches
             // the loop's step size.
-            NewNumberOfAppointments = Convert.ToInt32(Conversion.Val(cmbEveryNumOfMonths.Text));
-            RetEndDate = Convert.ToDateTime(StartDate);
+            Interval = Convert.ToInt32(Conversion.Val(cmbEveryNumOfMonths.Text));
+            RetEndDate = StartDate;
 
             if (RecurType == (int)EnumsMain.RecurType.Weekly)
             {
                 // Occurrences × 7 × interval days. For example, 4 occurrences every 3 weeks gives
                 // 84 days.
-                RetEndDate = RetEndDate.AddDays(numberOfAppointments * (7 * NewNumberOfAppointments));
+                RetEndDate = RetEndDate.AddDays(numberOfAppointments * (7 * Interval));
             }
             else if (RecurType == (int)EnumsMain.RecurType.Monthly || RecurType == (int)EnumsMain.RecurType.DateEveryMonth || RecurType == (int)EnumsMain.RecurType.DayEveryMonth)
             {
                 // The monthly end is StartDate plus the occurrence count times the month interval.
-                RetEndDate = Convert.ToDateTime(RetEndDate.AddMonths(numberOfAppointments * Math.Max(1, NewNumberOfAppointments)));
+                RetEndDate = RetEndDate.AddMonths(numberOfAppointments * Math.Max(1, Interval));
             }
 
             return RetEndDate;
