@@ -37,10 +37,7 @@ namespace ShopReporting
             OrderID = orderID;
             // SumItems must run before the grand total, because it fills SubTotal.
             SumItems(OrderID);
-            // These two calls sum each tax column across every item type in the order.
-            TotalTax1 = GetTaxTotals(OrderID, true);
-            TotalTax2 = GetTaxTotals(OrderID, false);
-            // SumTotalTax sets the final tax values, replacing the sums above and adding the fee taxes.
+            // SumTotalTax sets both tax totals: each item type's taxes plus the fee taxes.
             SumTotalTax(OrderID);
             // Example: a subtotal of 160, Tax1 of 12 and Tax2 of 4 gives a grand total of 176.
             GrandTotal = SubTotal + TotalTax1 + TotalTax2;
