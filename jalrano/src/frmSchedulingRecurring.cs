@@ -966,9 +966,9 @@ namespace jalrano
                 // directly.
                 StartDate = StartDate.AddDays(Conversion.Val(cmbEveryNumOfMonths.Text) * 7);
             }
-            else if (RecurType == (int)EnumsMain.RecurType.Monthly || RecurType == (int)EnumsMain.RecurType.DateEveryMonth || RecurType == (int)EnumsMain.RecurType.DayEveryMonth)
+            else if (IsMonthly())
             {
-                StartDate = StartDate.AddMonths(Math.Max(1, Convert.ToInt32(Conversion.Val(cmbEveryNumOfMonths.Text))));
+                StartDate = StartDate.AddMonths(MonthInterval());
             }
 
             var objItemBLL = new DBGetSetItemsMain();
@@ -1003,7 +1003,7 @@ namespace jalrano
 
                     StartDate = StartDate.AddDays(7 * Conversion.Val(cmbEveryNumOfMonths.Text));
                 }
-                else if (RecurType == (int)EnumsMain.RecurType.Monthly || RecurType == (int)EnumsMain.RecurType.DateEveryMonth || RecurType == (int)EnumsMain.RecurType.DayEveryMonth)
+                else if (IsMonthly())
                 {
                     newRecurringCategoryID = objItemBLL.GetCategoryID(Service1ID);        
                     // The next monthly date is computed before writing, so the written date is the
@@ -1015,7 +1015,7 @@ namespace jalrano
                     WriteServiceData(MainAppointmentID, newRowID);
                     // After writing, the date advances by the chosen number of months before the
                     // next pass computes its target.
-                    StartDate = StartDate.AddMonths(Math.Max(1, Convert.ToInt32(Conversion.Val(cmbEveryNumOfMonths.Text))));
+                    StartDate = StartDate.AddMonths(MonthInterval());
                 }
 
                 // This runs once per written appointment with the same two IDs. If the loop writes
@@ -1064,6 +1064,23 @@ namespace jalrano
         {
         }
 
+        /// <summary>
+        /// The three monthly recurrence types (monthly, date every month, day every month) share one
+        /// schedule.
+        /// </summary>
+        private bool IsMonthly()
+        {
+            return RecurType == (int)EnumsMain.RecurType.Monthly || RecurType == (int)EnumsMain.RecurType.DateEveryMonth || RecurType == (int)EnumsMain.RecurType.DayEveryMonth;
+        }
+
+        /// <summary>
+        /// Months between the occurrences of a monthly series; a blank or 0 interval counts as 1.
+        /// </summary>
+        private int MonthInterval()
+        {
+            return Math.Max(1, Convert.ToInt32(Conversion.Val(cmbEveryNumOfMonths.Text)));
+        }
+
         private DateTime GetEndRecurDate(int numberOfAppointments)
         {
             DateTime RetEndDate = default(DateTime);
@@ -1080,10 +1097,10 @@ namespace jalrano
                 // 84 days.
                 RetEndDate = RetEndDate.AddDays(numberOfAppointments * (7 * Interval));
             }
-            else if (RecurType == (int)EnumsMain.RecurType.Monthly || RecurType == (int)EnumsMain.RecurType.DateEveryMonth || RecurType == (int)EnumsMain.RecurType.DayEveryMonth)
+            else if (IsMonthly())
             {
                 // The monthly end is StartDate plus the occurrence count times the month interval.
-                RetEndDate = RetEndDate.AddMonths(numberOfAppointments * Math.Max(1, Interval));
+                RetEndDate = RetEndDate.AddMonths(numberOfAppointments * MonthInterval());
             }
 
             return RetEndDate;
