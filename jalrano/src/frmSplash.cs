@@ -116,7 +116,6 @@ namespace jalrano
         private bool PassDBCheck()
         {
             bool result = true;
-            var gC = new DBGetSetCommon();
             try
             {
                 // GetRecordCount logs its own failures and returns 0, so the check opens the
