@@ -284,13 +284,6 @@ namespace Tests
             Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM AppointmentsRecurring")));
         }
 
-        /// <summary>The booking's date and those of its series, for one employee.</summary>
-        static string Dates(string resource)
-        {
-            return Convert.ToString(Scalar("SELECT GROUP_CONCAT(d, ' ') FROM (SELECT substr(StartDate, 1, 10) AS d FROM AppointmentsMain WHERE ResourceID = "
-                + "(SELECT ID FROM ResourcesMain WHERE ResourceName = '" + resource + "') ORDER BY StartDate)"));
-        }
-
         [Fact]
         public void MonthlySeriesFallsOnTheChosenDateThroughADecember()
         {
@@ -315,7 +308,9 @@ namespace Tests
             });
             UI.Run(ShowCalendar);
 
-            Assert.Equal("2027-10-20 2027-11-15 2027-12-15 2028-01-15", Dates("Ann Stylist"));
+            // the booking's date, then those of its series
+            Assert.Equal("2027-10-20 2027-11-15 2027-12-15 2028-01-15",
+                Scalar("SELECT GROUP_CONCAT(d, ' ') FROM (SELECT substr(StartDate, 1, 10) AS d FROM AppointmentsMain ORDER BY StartDate)"));
         }
 
         [Fact]
