@@ -11,12 +11,10 @@ namespace ShopReporting
     /// </summary>
     class GeneralMethods
     {
-        private int ReportNameEnum { get; set; }
         private string ConnectionString { get; set; }
 
         public GeneralMethods(int reportNameEnum, string connectionString)
         {
-            ReportNameEnum = reportNameEnum;
             ConnectionString = connectionString;
         }
 

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -87,7 +86,7 @@ namespace jalrano
                 BackColor = System.Drawing.Color.White;
                 Icon = new System.Drawing.Icon("fb.ico");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -316,7 +315,6 @@ namespace jalrano
             }
             PublicVars.SchedulingLoadAddForm = true;
             PublicVars.LoadRecurringAppointmentEditorApptID = 0;
-            StartTime = GetSelectedSlot();
             if (simple)
             {
                 frmSchedulingEditSimple oForm = new frmSchedulingEditSimple(0, dtpDate.Value.Date, GetSelectedSlotText(), GetSelectedResourceName());
@@ -438,7 +436,7 @@ namespace jalrano
                 {
                     int recurringID = objAppointments.GetRecurringID(apptID);
                     objAppointments.DeleteAppointmentsByRecurringID(recurringID, dtpDate.Value.Date);
-                    if (objAppointments.GetListByRecurringIDAfterCurrentDate(recurringID, new DateTime(1900, 1, 1)).Count == 0)
+                    if (objAppointments.GetListByRecurringIDAfterCurrentDate(recurringID, new Utils().GetDefaultDate()).Count == 0)
                     {
                         DBGetSetAppointmentsRecurring objRecurring = new DBGetSetAppointmentsRecurring();
                         objRecurring.DeleteItem(recurringID);

@@ -93,9 +93,7 @@ namespace Microsoft.Reporting.WinForms
         }
 
         public LocalReport LocalReport { get { return localReport; } }
-        DisplayMode displayMode;
-
-        public void SetDisplayMode(DisplayMode mode) { displayMode = mode; }
+        public void SetDisplayMode(DisplayMode mode) { }
 
         public void RefreshReport()
         {
