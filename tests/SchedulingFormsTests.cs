@@ -202,6 +202,19 @@ namespace Tests
                 UI.Click(f, "btnAddSimple");
                 Assert.Equal("Pat Quinn", Cell(f, "Ann Stylist", "11:00").Value);
                 Assert.Equal(Scalar("SELECT ID FROM CustomersMain WHERE FullName = 'Pat Quinn'"), Scalar("SELECT MAX(CustomerID) FROM AppointmentsMain"));
+
+                // opened and given another customer, it is booked for that customer
+                Pick(f, "Ann Stylist", "11:00");
+                UI.Expect<frmSchedulingEditSimple>(s =>
+                {
+                    Select(s, "cmbCustomerName", "Bea Client");
+                    UI.Click(s, "btnSaveAndClose");
+                });
+                UI.Click(f, "btnEdit");
+                Assert.Equal(Scalar("SELECT ID FROM CustomersMain WHERE FullName = 'Bea Client'"), Scalar("SELECT MAX(CustomerID) FROM AppointmentsMain"));
+
+
+
                 Pick(f, "Ann Stylist", "11:00");
                 UI.Answer("Yes", "Delete appointment?");
                 UI.Click(f, "btnDelete");

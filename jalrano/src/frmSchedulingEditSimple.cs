@@ -794,10 +794,10 @@ namespace jalrano
 			}
 			else
 			{
-				// The edit path takes its start time and customer ID from frmSchedulingMain, not
-				// from this form's StartTime and CustomerID.
+				// The edit path takes its start time from frmSchedulingMain, not from this form's
+				// StartTime.
 				strNoteText = frmSchedulingMain.StartTime.ToString("t") + " " + cmbCustomerName.Text + " " + txtNotes.Text;
-				objAppointmentMethods.ModifyAppointment(ApptID, frmSchedulingMain.CustomerIDAdd, cmbCustomerName.Text, DBGetSetCustomers.GetCustomerPhone(CustomerID), objAppointmentMethods.GetServiceCategoryCellColorByServiceCategoryID(ServiceCategory1ID), Convert.ToInt32(Conversion.Val(cmbDuration.Text)), this.ServiceCategory1ID, Service1ID, Service1Name, this.Service2ID, Service2Name, this.Service3ID, Service3Name, this.Service4ID, Service4Name, Service5ID, Service5Name, strNoteText);
+				objAppointmentMethods.ModifyAppointment(ApptID, CustomerID, cmbCustomerName.Text, DBGetSetCustomers.GetCustomerPhone(CustomerID), objAppointmentMethods.GetServiceCategoryCellColorByServiceCategoryID(ServiceCategory1ID), Convert.ToInt32(Conversion.Val(cmbDuration.Text)), this.ServiceCategory1ID, Service1ID, Service1Name, this.Service2ID, Service2Name, this.Service3ID, Service3Name, this.Service4ID, Service4Name, Service5ID, Service5Name, strNoteText);
 				Utils objUtils = new Utils();
 				objUtils.PauseTime(0.5);
 			}

@@ -335,8 +335,7 @@ namespace jalrano
 
         /// <summary>
         /// Opens the appointment in the editor it was made with: simple appointments in
-        /// frmSchedulingEditSimple (which reads StartTime and CustomerIDAdd), the others in
-        /// frmSchedulingEdit.
+        /// frmSchedulingEditSimple (which reads StartTime), the others in frmSchedulingEdit.
         /// </summary>
         private void EditAppointment(int apptID)
         {
@@ -350,7 +349,6 @@ namespace jalrano
             if (objAppt.SimpleAppointment == true)
             {
                 StartTime = objAppt.StartDate.Value.Date.Add(Convert.ToDateTime(objAppt.StartTime).TimeOfDay);
-                CustomerIDAdd = objAppt.CustomerID.GetValueOrDefault();
                 frmSchedulingEditSimple oForm = new frmSchedulingEditSimple(apptID, objAppt.StartDate.Value, objAppt.StartTime, resourceName);
                 oForm.ShowDialog();
             }
