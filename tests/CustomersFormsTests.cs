@@ -43,6 +43,15 @@ namespace Tests
                         Assert.True(UI.Get<RadioButton>(customer, "radGenderMale").Checked);
                         UI.Type(customer, "txtCity", "Shelbyville");
                         UI.Get<RadioButton>(customer, "radSkinTypeDark").Checked = true;
+                        UI.Get<DateTimePicker>(customer, "dtBirthDay").Value = new DateTime(1990, 5, 17);
+                        UI.Click(customer, "btnSaveAndClose");
+                    });
+                    UI.Click(list, "btnEdit");
+                    // opened again and saved untouched, she keeps her birthday
+                    FormSteps.ClickRow(list, "FullName", "Ann Lee");
+                    UI.Expect<frmCustomersMod>(customer =>
+                    {
+                        Assert.Equal(new DateTime(1990, 5, 17), UI.Get<DateTimePicker>(customer, "dtBirthDay").Value.Date);
                         UI.Click(customer, "btnSaveAndClose");
                     });
                     UI.Click(list, "btnEdit");
@@ -62,6 +71,7 @@ namespace Tests
                 new frmCustomersMain().ShowDialog();
             });
             Assert.Equal("Ann Lee|Shelbyville|5|20|1", FormSteps.Row("SELECT FullName, City, GenderEnum, SkinTypeEnum, (SELECT COUNT(*) FROM CustomersMain) FROM CustomersMain"));
+            Assert.Equal(new DateTime(1990, 5, 17), DBGetSetCustomersMain.GetInfoByID(1).Birthday.Value.Date);
         }
 
         [Fact]

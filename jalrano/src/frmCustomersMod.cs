@@ -133,6 +133,9 @@ namespace jalrano
 				txtPostalCode.Text = myCustomersMain.PostalCode;
 				txtPhone1.Text = myCustomersMain.Phone1;
 				txtPhone2.Text = myCustomersMain.Phone2;
+				dtBirthDay.Value = myCustomersMain.Birthday.Value;
+				dtAnniversary.Value = myCustomersMain.Anniversary.Value;
+				dtSpecialDay.Value = myCustomersMain.SpecialDay.Value;
 				
 				// Stored age-group codes: 5 is Child, 10 is Adult, 15 is Senior. These must stay
 				// in step with GetAgeGroupEnum. Any other value leaves the designer default,
@@ -202,8 +205,8 @@ namespace jalrano
 				gender = "female";
 			}
 			DBGetSetCustomersMain myCustomersMain = new DBGetSetCustomersMain();
-			// The three dates come straight from the pickers. They are always written, whether or
-			// not the user changed them.
+			// The three dates come straight from the pickers, which ReadData sets to the stored
+			// dates of an existing customer.
 			myCustomersMain.WriteDataMainAndGetID(CustomerID, txtFirstName.Text, txtLastName.Text, txtStreet.Text, txtCity.Text, txtState.Text, txtPostalCode.Text, txtEmail.Text, txtPhone1.Text, txtPhone2.Text, dtBirthDay.Value, dtAnniversary.Value, dtSpecialDay.Value, GetGenderEnum(), GetAgeGroupEnum(), GetSkinTypeEnum());
 		}
 		private int GetGenderEnum()
