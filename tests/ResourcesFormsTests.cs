@@ -83,6 +83,7 @@ namespace Tests
                     UI.Answer("OK", "Saturday Start Time should not be later than End Time");
                     UI.Click(s, "btnSaveAndClose");
                     Pick(s, "cmbSatEndTime", 12);
+                    UI.Type(s, "txtNotes", "Half days in May");
                     UI.Click(s, "btnSaveAndClose");
                 });
                 UI.Click(f, "btnSchedule");
@@ -98,6 +99,7 @@ namespace Tests
             Assert.Equal(new TimeSpan(9, 0, 0), DateTime.Parse(week.MondayStartTime).TimeOfDay);
             Assert.Equal(new TimeSpan(17, 0, 0), DateTime.Parse(week.MondayEndTime).TimeOfDay);
             Assert.Equal(new TimeSpan(14, 0, 0), DateTime.Parse(week.SaturdayEndTime).TimeOfDay);
+            Assert.Equal("Half days in May", week.Notes);
         }
 
         [Fact]

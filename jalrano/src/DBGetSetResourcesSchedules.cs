@@ -71,7 +71,7 @@ namespace jalrano
         /// Inserts when dbID matches no row, otherwise overwrites every field of the existing row.
         /// Times are stored exactly as the strings passed in; no format check is done.
         /// </summary>
-        public void WriteData(int dbID, int resourceID, int resourceType, bool sundayWork, string sundayStartTime, string sundayEndTime, bool mondayWork, string mondayStartTime, string mondayEndTime, bool tuesdayWork, string tuesdayStartTime, string tuesdayEndTime, bool wednesdayWork, string wednesdayStartTime, string wednesdayEndTime, bool thursdayWork, string thursdayStartTime, string thursdayEndTime, bool fridayWork, string fridayStartTime, string fridayEndTime, bool saturdayWork, string saturdayStartTime, string saturdayEndTime)
+        public void WriteData(int dbID, int resourceID, int resourceType, bool sundayWork, string sundayStartTime, string sundayEndTime, bool mondayWork, string mondayStartTime, string mondayEndTime, bool tuesdayWork, string tuesdayStartTime, string tuesdayEndTime, bool wednesdayWork, string wednesdayStartTime, string wednesdayEndTime, bool thursdayWork, string thursdayStartTime, string thursdayEndTime, bool fridayWork, string fridayStartTime, string fridayEndTime, bool saturdayWork, string saturdayStartTime, string saturdayEndTime, string notes)
         {
             DataClassesMainDataContext db = new DataClassesMainDataContext(PublicVars.DBConnectionString);
 
@@ -110,6 +110,7 @@ namespace jalrano
                     insertOnSubmit.SaturdayWork = saturdayWork;
                     insertOnSubmit.SaturdayStartTime = saturdayStartTime;
                     insertOnSubmit.SaturdayEndTime = saturdayEndTime;
+                    insertOnSubmit.Notes = notes;
 
                     addInto.InsertOnSubmit(insertOnSubmit);
                     addInto.Context.SubmitChanges();
@@ -148,6 +149,7 @@ namespace jalrano
                     myObject.SaturdayWork = saturdayWork;
                     myObject.SaturdayStartTime = saturdayStartTime;
                     myObject.SaturdayEndTime = saturdayEndTime;
+                    myObject.Notes = notes;
 
                     db.SubmitChanges();
                 }
@@ -185,7 +187,7 @@ namespace jalrano
         /// </summary>
         public void CreateDefaultSchedule(int resourceID, int resourceType, string workdayStartTime, string workdayEndTime)
         {
-            WriteData(0, resourceID, resourceType, false, string.Empty, string.Empty, false, string.Empty, string.Empty, true, workdayStartTime, workdayEndTime, true, workdayStartTime, workdayEndTime, true, workdayStartTime, workdayEndTime, true, workdayStartTime, workdayEndTime, true, workdayStartTime, workdayEndTime);
+            WriteData(0, resourceID, resourceType, false, string.Empty, string.Empty, false, string.Empty, string.Empty, true, workdayStartTime, workdayEndTime, true, workdayStartTime, workdayEndTime, true, workdayStartTime, workdayEndTime, true, workdayStartTime, workdayEndTime, true, workdayStartTime, workdayEndTime, string.Empty);
         }
 
         /// <summary>

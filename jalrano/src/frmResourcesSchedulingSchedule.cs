@@ -592,14 +592,15 @@ namespace jalrano
         }
         /// <summary>
         /// Sends every day's flag and the raw list texts to storage, with empty text where no time
-        /// is chosen. The row is identified by ResourceScheduleID, ResourceID and ResourceType.
+        /// is chosen, and the notes. The row is identified by ResourceScheduleID, ResourceID and
+        /// ResourceType.
         /// </summary>
         private void WriteData()
         {
             DBGetSetCommon objCommon = new DBGetSetCommon();
             DBGetSetResourcesSchedules objResourcesSchedule = new DBGetSetResourcesSchedules();
 
-            objResourcesSchedule.WriteData(ResourceScheduleID, ResourceID,ResourceType, chkSunWork.Checked, cmbSunStartTime.Text, cmbSunEndTime.Text, chkMonWork.Checked, cmbMonStartTime.Text, cmbMonEndTime.Text, chkTuesWork.Checked, cmbTuesStartTime.Text, cmbTuesEndTime.Text, chkWedWork.Checked, cmbWedStartTime.Text, cmbWedEndTime.Text, chkThursWork.Checked, cmbThursStartTime.Text, cmbThursEndTime.Text, chkFriWork.Checked, cmbFriStartTime.Text, cmbFriEndTime.Text, chkSatWork.Checked, cmbSatStartTime.Text, cmbSatEndTime.Text);
+            objResourcesSchedule.WriteData(ResourceScheduleID, ResourceID,ResourceType, chkSunWork.Checked, cmbSunStartTime.Text, cmbSunEndTime.Text, chkMonWork.Checked, cmbMonStartTime.Text, cmbMonEndTime.Text, chkTuesWork.Checked, cmbTuesStartTime.Text, cmbTuesEndTime.Text, chkWedWork.Checked, cmbWedStartTime.Text, cmbWedEndTime.Text, chkThursWork.Checked, cmbThursStartTime.Text, cmbThursEndTime.Text, chkFriWork.Checked, cmbFriStartTime.Text, cmbFriEndTime.Text, chkSatWork.Checked, cmbSatStartTime.Text, cmbSatEndTime.Text, txtNotes.Text);
         }
 
         /// <summary>
