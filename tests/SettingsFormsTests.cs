@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using jalrano;
 using Xunit;
@@ -37,6 +38,9 @@ namespace Tests
                     UI.Click(s, "btnSaveAndClose");
                     UI.Get<ComboBox>(s, "cmbTheme").Text = "Vista";
                     UI.Get<ComboBox>(s, "cmbDefaultApptInterval").Text = "30 minutes";
+                    // the colour dialog cancelled keeps the time-off colour
+                    UI.Expect<Form>(colours => CancelButton(colours).PerformClick());
+                    UI.Click(s, "btnTimeOffColor");
                     UI.Click(s, "btnSaveAndClose");
                 });
                 UI.Click(f, "btnScheduling");
@@ -70,6 +74,12 @@ namespace Tests
             });
             UI.Run(() => { using (var f = new frmSettingsMain()) f.ShowDialog(); });
             Assert.Empty(new DBGetSetErrorLogging().GetFullList());
+        }
+
+        static Button CancelButton(Control dialog)
+        {
+            return dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Cancel")
+                ?? dialog.Controls.Cast<Control>().Select(CancelButton).FirstOrDefault(b => b != null);
         }
     }
 }

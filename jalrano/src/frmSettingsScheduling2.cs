@@ -262,9 +262,11 @@ namespace jalrano
 
         private void btnTimeOffColor_Click(object sender, EventArgs e)
         {
-            // The dialog result isn't checked. After Cancel, Color keeps its previous value and
-            // that value is taken.
-            ColorDialog1.ShowDialog();
+            // Cancel keeps the colour that was there.
+            if (ColorDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             this.TimeOffColor = Convert.ToInt32(ColorDialog1.Color.ToArgb());
             picTimeOffColor.BackColor = Color.FromArgb(this.TimeOffColor);
             
