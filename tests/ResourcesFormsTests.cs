@@ -149,6 +149,16 @@ namespace Tests
             Assert.Equal("Lee", ann.LastName);
             Assert.Null(DBGetSetResourcesMain.GetInfoByName("Bob Ray"));
             Assert.Equal(new[] { "Massage" }, new DBGetSetEmployeesServiceExclusions().GetListByEmployeeID(ann.ID).Select(x => items.GetItemNameFromID(x.ServiceID.Value)));
+
+            // a new booking with Ann offers the services she does
+            UI.Expect<frmSchedulingEdit>(e =>
+            {
+                var offered = UI.Get<ComboBox>(e, "cmbService").Items.Cast<object>().Select(i => i.ToString()).ToList();
+                Assert.Contains("Facial", offered);
+                Assert.DoesNotContain("Massage", offered);
+                UI.Click(e, "btnClose");
+            });
+            UI.Run(() => { using (var e = new frmSchedulingEdit(0, DateTime.Today, "9:00 AM", "Ann Lee")) e.ShowDialog(); });
         }
     }
 }

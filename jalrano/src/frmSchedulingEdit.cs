@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 using Sulu;
@@ -44,6 +45,7 @@ namespace jalrano
 			StartDate = startDate;
 			StartTime = startTime;
 			ResourceName = resourceName;
+			ResourceID = new DBGetSetResourcesMain().GetResourceIDByName(resourceName);
 		}
 
 		private void frmSchedulingEdit_Load(System.Object sender, System.EventArgs e)
@@ -595,12 +597,12 @@ namespace jalrano
 
 			try
 			{
-				// Each excluded service ID is turned into its name, and the entry is removed by
-				// that name.
+				// Each excluded service ID is turned into its name, and the entry showing that
+				// name is removed.
 				foreach (EmployeesServiceExclusions tmp in myList)
 				{
 					ItemName = System.Convert.ToString(myGetSetItemsMain.GetItemNameFromID(tmp.ServiceID.Value));
-					cmbService.Items.Remove(ItemName);
+					cmbService.Items.Remove(cmbService.Items.Cast<object>().FirstOrDefault(item => item.ToString() == ItemName));
 				}
 			}
 			catch (Exception ex)
