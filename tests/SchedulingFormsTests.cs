@@ -289,6 +289,26 @@ namespace Tests
                 UI.Answer("Yes", "series");
                 UI.Click(f, "btnDelete");
                 Assert.Null(Cell(f, "Bob Barber", "13:00").Tag);
+
+                // saved with its service picked but not added, a new booking still opens the series
+                // editor for itself
+                UI.Expect<frmSchedulingEdit>(e =>
+                {
+                    Select(e, "cmbCustomerName", "Bea Client");
+                    Select(e, "cmbService", "Cut");
+                    UI.Get<CheckBox>(e, "chkRecurringAppointment").Checked = true;
+                    UI.Click(e, "btnSaveAndClose");
+                });
+                UI.Expect<frmSchedulingRecurring>(r =>
+                {
+                    Assert.Equal("Recurring Appointment for Bea Client", r.Text);
+                    UI.Click(r, "btnClose");
+                });
+                Pick(f, "Bob Barber", "13:00");
+                UI.Click(f, "btnAdd");
+                Pick(f, "Bob Barber", "13:00");
+                UI.Answer("Yes", "Delete appointment?");
+                UI.Click(f, "btnDelete");
                 f.Close();
             });
             UI.Run(ShowCalendar);

@@ -176,19 +176,18 @@ namespace jalrano
 				chkRecurringAppointment.Checked = false;
 			}
 
+			WriteAppointmentData();
+
 			if (chkRecurringAppointment.Checked == true)
 			{
-				// This records AppointmentID as it stands before WriteAppointmentData runs below.
-				// For a new booking it is still 0 at this point.
+				// This records AppointmentID after WriteAppointmentData, so a new booking passes
+				// the ID it was just given.
 				PublicVars.LoadRecurringAppointmentEditorApptID = AppointmentID;
 			}
 			else
 			{
 				PublicVars.LoadRecurringAppointmentEditorApptID = 0;
 			}
-
-
-			WriteAppointmentData();
 
 			// The form closes whether or not the write succeeded.
 			Close();
