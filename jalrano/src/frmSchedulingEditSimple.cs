@@ -745,7 +745,8 @@ namespace jalrano
 			bool PassValidations = false;
 			PassValidations = true;
 			// Checks run in order and stop at the first failure: a blank name, then a name
-			// IsAValidCustomer rejects, then a duration that Val reads as 0.
+			// IsAValidCustomer rejects or no customer picked or added, then a duration that Val
+			// reads as 0.
 			if (cmbCustomerName.Text.Trim() == string.Empty)
 			{
 				PassValidations = false;
@@ -755,7 +756,7 @@ namespace jalrano
 			else
 			{
 				DBGetSetCustomersMain objDBGetSetCustomers = new DBGetSetCustomersMain();
-				if (objDBGetSetCustomers.IsAValidCustomer(cmbCustomerName.Text) == false)
+				if (objDBGetSetCustomers.IsAValidCustomer(cmbCustomerName.Text) == false || this.CustomerID == 0)
 				{
 					PassValidations = false;
 					MessageBox.Show("Invalid Customer.");
