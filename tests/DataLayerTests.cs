@@ -79,6 +79,7 @@ namespace Tests
             Assert.True(itemID > 0);
             Assert.Equal(45m, items.GetServiceMinutesByItemName("Haircut"));
             Assert.Equal(categoryID, items.GetCategoryID(itemID));
+            Assert.Equal("Hair", items.GetCategoryName(itemID));
             Assert.True(items.ItemCodeExists("HAIRCUT"));
             Assert.Equal("Haircut", Assert.Single(items.GetListByItemType(10)).ItemName);
             Assert.Single(items.GetFullList("cut", 10));

@@ -270,8 +270,7 @@ namespace jalrano
         }
 
         /// <summary>
-        /// Reads ItemName from the item row itself, so the result is the item's name and no
-        /// category lookup takes place.
+        /// Looks up the name of the category that the item's CategoryID names.
         /// </summary>
         public string GetCategoryName(int dbID)
         {
@@ -280,7 +279,7 @@ namespace jalrano
             try
             {
                 ItemsMain curEntry = GetInfoByID(dbID);
-                retVal = curEntry.ItemName;
+                retVal = DBGetSetCategoriesMain.GetInfoByID(curEntry.CategoryID.Value).CategoryName;
             }
             catch (Exception ex)
             {
