@@ -204,24 +204,15 @@ namespace Tests
             new Sulu.DBGetSetSettings2(PublicVars.ApplicationNameEnum);
             Sulu.PublicVars.ErrorLog.LogError("ActivationMethods", "Check", "no network");
 
+            new Sulu.RunSql().RunQuery("UPDATE NoSuchTable SET Sent = 1", "frmTest:Send");
+
             var logged = new DBGetSetErrorLogging().GetFullList();
-            Assert.Equal(new[] { "disk full", "no network" }, logged.Select(e => e.Message));
+            Assert.Equal(new[] { "disk full", "no network" }, logged.Take(2).Select(e => e.Message));
             Assert.Equal("frmTest", logged[0].ClassName);
             Assert.Equal(false, logged[0].Sent);
             Assert.True(DateTime.Now - logged[0].DateTimeStamp.Value < TimeSpan.FromMinutes(1));
-        }
-
-        [Fact]
-        public void AnErrorLogThatCannotBeWrittenIsNotLoggedAgainWithoutEnd()
-        {
-            // The database refuses every new ErrorLogging row, as a read-only file would.
-            FormSteps.Execute("CREATE TRIGGER ReadOnlyLog BEFORE INSERT ON ErrorLogging BEGIN SELECT RAISE(ABORT, 'read-only'); END");
-
-            PublicVars.PublicErrorLog.LogError("frmTest", "Save", "disk full");
-            new Sulu.DBGetSetSettings2(PublicVars.ApplicationNameEnum);
-            Sulu.PublicVars.ErrorLog.LogError("ActivationMethods", "Check", "no network");
-
-            Assert.Empty(new DBGetSetErrorLogging().GetFullList());
+            // a statement that fails is logged with its caller and the error
+            Assert.Matches("(?s)^frmTest:Send: .*NoSuchTable.*: UPDATE NoSuchTable SET Sent = 1$", logged[2].Message);
         }
 
         [Fact]

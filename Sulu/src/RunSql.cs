@@ -43,8 +43,8 @@ namespace Sulu
 		/// <param name="sql"></param>
 		public void RunQuery(string sql,string callerName)
 		{
-            // Any failure, including opening the connection, is caught and logged here. The caller
-            // never gets an exception and cannot tell whether the statement ran.
+            // Any failure, including opening the connection, is caught and logged here with the
+            // caller's name and the error. The caller never gets an exception.
             try
 			{
                 using (SqlCeConnection conn = new SqlCeConnection(ConnectionString))
@@ -56,7 +56,7 @@ namespace Sulu
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
 			{
                 string classMethodName="";
                 // Only an exactly empty string falls back to the declaring type name. A null
@@ -70,12 +70,12 @@ namespace Sulu
                     classMethodName = MethodBase.GetCurrentMethod().DeclaringType.Name.ToString();
                 }
 
-                // The log entry keeps only the first 300 characters of the statement. A
-                // 1000-character insert logs characters 0 to 299; anything shorter is logged
-                // whole.
+                // The log entry keeps only the first 300 characters of the caller's name, the
+                // error and the statement; anything shorter is logged whole.
+                string message = classMethodName + ": " + ex.Message + ": " + sql;
                 PublicVars.ErrorLog.LogError(MethodBase.GetCurrentMethod().DeclaringType.Name.ToString(),
                     MethodBase.GetCurrentMethod().Name.ToString(),
-                    sql.Length > 300 ? sql.Substring(0, 300) : sql);
+                    message.Length > 300 ? message.Substring(0, 300) : message);
             }			
 		}
 
