@@ -216,6 +216,21 @@ namespace Tests
         }
 
         [Fact]
+        public void ASeriesThatCannotBeWrittenIsNotReportedAsWritten()
+        {
+            var methods = new AppointmentMethods();
+            int recurringID = methods.WriteRecurringRecordAndGetID(0, DateTime.Now, 1, 5);
+            Assert.True(recurringID > 0);
+
+            // The database refuses to change or add a series, as a full disk would.
+            FormSteps.Execute("CREATE TRIGGER NoUpdate BEFORE UPDATE ON AppointmentsRecurring BEGIN SELECT RAISE(ABORT, 'disk full'); END");
+            FormSteps.Execute("CREATE TRIGGER NoInsert BEFORE INSERT ON AppointmentsRecurring BEGIN SELECT RAISE(ABORT, 'disk full'); END");
+            Assert.ThrowsAny<Exception>(() => methods.WriteRecurringRecordAndGetID(recurringID, DateTime.Now, 1, 10));
+            Assert.ThrowsAny<Exception>(() => methods.WriteRecurringRecordAndGetID(0, DateTime.Now, 1, 5));
+            Assert.Equal(5, DBGetSetAppointmentsRecurring.GetInfoByID(recurringID).RecurType);
+        }
+
+        [Fact]
         public void ResourceImagesAreEmbedded()
         {
             Assert.IsType<Bitmap>(jalrano.Properties.Resources.ok);

@@ -35,7 +35,7 @@ namespace jalrano
         /// <summary>
         /// Inserts a new row when dbID matches nothing (for example 0), otherwise updates
         /// CustomerID and RecurType on the existing row. Returns the new identity after an insert,
-        /// or dbID after an update or a failed insert.
+        /// or dbID after an update. A failed insert or update is logged and passed on.
         /// </summary>
         public int WriteDataAndGetID(int dbID, int customerID, int recurType)
         {
@@ -65,15 +65,15 @@ namespace jalrano
                     addInto.InsertOnSubmit(insertOnSubmit);
                     addInto.Context.SubmitChanges();
 
-                    // The identity is only filled in after SubmitChanges succeeds; if it throws,
-                    // the caller gets dbID back.
+                    // The identity is only filled in after SubmitChanges succeeds.
                     resReturnID = insertOnSubmit.ID;
                 }
                 catch (Exception ex)
                 {
-                    // Failures are logged and swallowed, so callers cannot tell a failed write
-                    // from a successful one.
+                    // Failures are logged and then passed on, so a failed write is never
+                    // reported as saved.
                     PublicVars.PublicErrorLog.LogError(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name.ToString(), ex.Message.ToString());
+                    throw;
                 }
             }
 
@@ -89,6 +89,7 @@ namespace jalrano
                 catch (Exception ex)
                 {
                     PublicVars.PublicErrorLog.LogError(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name.ToString(), ex.Message.ToString());
+                    throw;
                 }
             }
 
