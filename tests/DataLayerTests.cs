@@ -231,6 +231,28 @@ namespace Tests
         }
 
         [Fact]
+        public void UsageStatsAreFoundByTheirCategoryName()
+        {
+            FormSteps.Execute("INSERT INTO UsageStats (UniqueID, CategoryName) VALUES ('a', 'Scheduling')");
+            FormSteps.Execute("INSERT INTO UsageStats (UniqueID, CategoryName) VALUES ('b', 'Reports')");
+            Assert.Equal(2, new DBGetSetUsageStats().GetFullList("").Count);
+            Assert.Equal("b", Assert.Single(new DBGetSetUsageStats().GetFullList("Rep")).UniqueID);
+        }
+
+        [Fact]
+        public void AnErrorLogThatCannotBeWrittenIsNotLoggedAgainWithoutEnd()
+        {
+            // The database refuses every new ErrorLogging row, as a read-only file would.
+            FormSteps.Execute("CREATE TRIGGER ReadOnlyLog BEFORE INSERT ON ErrorLogging BEGIN SELECT RAISE(ABORT, 'read-only'); END");
+
+            PublicVars.PublicErrorLog.LogError("frmTest", "Save", "disk full");
+            new Sulu.DBGetSetSettings2(PublicVars.ApplicationNameEnum);
+            Sulu.PublicVars.ErrorLog.LogError("ActivationMethods", "Check", "no network");
+
+            Assert.Empty(new DBGetSetErrorLogging().GetFullList());
+        }
+
+        [Fact]
         public void ResourceImagesAreEmbedded()
         {
             Assert.IsType<Bitmap>(jalrano.Properties.Resources.ok);

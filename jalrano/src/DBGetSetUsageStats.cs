@@ -53,7 +53,7 @@ namespace jalrano
             }
             else
             {
-                IQueryable<UsageStats> q = from data in db.UsageStats select data;
+                IQueryable<UsageStats> q = from data in db.UsageStats where data.CategoryName.Contains(findString) select data;
 
                 usageStats = q.ToList();
             }
