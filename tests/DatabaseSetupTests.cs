@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.IO;
@@ -50,6 +51,25 @@ namespace Tests
                 Assert.Equal("Lee", Scalar(connection, "SELECT TOP (1) LastName FROM CustomersMain ORDER BY ID"));
                 Assert.Single(Columns(connection, "ItemsMain").FindAll(c => c == "ItemCode"));
             }
+        }
+
+        [Fact]
+        public void AStatementThatFailsIsWrittenToTheErrorOutputWithItsCaller()
+        {
+            TestDatabase.Create();
+            object runSql = Activator.CreateInstance(Type.GetType("SelleNor.RunSql, SelleNor"));
+            var errors = new StringWriter();
+            TextWriter console = Console.Error;
+            Console.SetError(errors);
+            try
+            {
+                runSql.GetType().GetMethod("RunQuery").Invoke(runSql, new object[] { "ALTER TABLE NoSuchTable ADD Notes nvarchar(50)", "CreateMainTables:NoSuchTable" });
+            }
+            finally
+            {
+                Console.SetError(console);
+            }
+            Assert.StartsWith("CreateMainTables:NoSuchTable: ", errors.ToString());
         }
     }
 }

@@ -32,8 +32,8 @@ namespace SelleNor
         }
 
         /// <summary>
-        /// Any failure, such as a table or column that already exists, is caught and not rethrown,
-        /// so schema steps can be rerun.
+        /// Any failure, such as a table or column that already exists, is written to the error
+        /// output with the caller's name and not rethrown, so schema steps can be rerun.
         /// </summary>
         public void RunSQLCeQuery(string sql, string callerName)
         {
@@ -48,7 +48,7 @@ namespace SelleNor
                 command.ExecuteNonQuery();
                 connection.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 connection.Close();
                 string methodName = string.Empty;
@@ -61,6 +61,7 @@ namespace SelleNor
                 {
                     methodName = System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name.ToString();
                 }
+                Console.Error.WriteLine(methodName + ": " + ex.Message);
             }
         }
 
@@ -81,7 +82,7 @@ namespace SelleNor
                 command.ExecuteNonQuery();
                 connection.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 string methodName = string.Empty;
                 if (callerName != string.Empty)
@@ -92,6 +93,7 @@ namespace SelleNor
                 {
                     methodName = System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name.ToString();
                 }
+                Console.Error.WriteLine(methodName + ": " + ex.Message);
                 connection.Close();
             }
         } 
