@@ -212,9 +212,6 @@ namespace Tests
                 });
                 UI.Click(f, "btnEdit");
                 Assert.Equal(Scalar("SELECT ID FROM CustomersMain WHERE FullName = 'Bea Client'"), Scalar("SELECT MAX(CustomerID) FROM AppointmentsMain"));
-
-
-
                 Pick(f, "Ann Stylist", "11:00");
                 UI.Answer("Yes", "Delete appointment?");
                 UI.Click(f, "btnDelete");
