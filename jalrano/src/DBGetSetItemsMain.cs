@@ -279,7 +279,7 @@ namespace jalrano
             try
             {
                 ItemsMain curEntry = GetInfoByID(dbID);
-                retVal = DBGetSetCategoriesMain.GetInfoByID(curEntry.CategoryID.Value).CategoryName;
+                retVal = new DBGetSetCategoriesMain().GetCategoryNameFromID(curEntry.CategoryID.Value);
             }
             catch (Exception ex)
             {
