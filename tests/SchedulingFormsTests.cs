@@ -293,6 +293,8 @@ namespace Tests
                 {
                     Select(e, "cmbCustomerName", "Bea Client");
                     Select(e, "cmbService", "Cut");
+                    Select(e, "cmbAppointmentLength", "45");
+                    UI.Type(e, "txtNotes", "Bring photos");
                     UI.Get<CheckBox>(e, "chkRecurringAppointment").Checked = true;
                     UI.Click(e, "btnSaveAndClose");
                 });
@@ -303,6 +305,15 @@ namespace Tests
                 });
                 Pick(f, "Bob Barber", "13:00");
                 UI.Click(f, "btnAdd");
+                // opened again without a service row, it still shows its length and notes
+                UI.Expect<frmSchedulingEdit>(e =>
+                {
+                    Assert.Equal("45", UI.Get<ComboBox>(e, "cmbAppointmentLength").Text);
+                    Assert.Equal("Bring photos", UI.Get<TextBox>(e, "txtNotes").Text);
+                    UI.Click(e, "btnClose");
+                });
+                Pick(f, "Bob Barber", "13:00");
+                UI.Click(f, "btnEdit");
                 Pick(f, "Bob Barber", "13:00");
                 UI.Answer("Yes", "Delete appointment?");
                 UI.Click(f, "btnDelete");

@@ -114,18 +114,18 @@ namespace jalrano
 
 			try
 			{
-				cmbCustomerName.Text = AM.CustomersMain.FullName;
-				cmbService.Text = AS.ItemsMain.ItemName;
+				// A booking with no customer (time off) or no service row leaves that box empty,
+				// and a null value reads as 0, so the fields after it are still loaded.
+				cmbCustomerName.Text = AM.CustomersMain?.FullName;
+				cmbService.Text = AS?.ItemsMain?.ItemName;
 
-				cmbAppointmentLength.SelectedItem = AM.Length.Value;
+				cmbAppointmentLength.SelectedItem = AM.Length.GetValueOrDefault();
 				txtNotes.Text = AM.Notes;
-				// The nullable values are read with .Value. A null throws, and the fields after it
-				// keep their earlier values.
-				CustomerID = AM.CustomerID.Value;
-				ResourceID = AM.ResourceID.Value;
-				ServiceCategoryID = AM.ServiceCategoryID.Value;
+				CustomerID = AM.CustomerID.GetValueOrDefault();
+				ResourceID = AM.ResourceID.GetValueOrDefault();
+				ServiceCategoryID = AM.ServiceCategoryID.GetValueOrDefault();
 				ResourceName = AM.ResourcesMain.ResourceName;
-				RecurringID = AM.RecurringID.Value;
+				RecurringID = AM.RecurringID.GetValueOrDefault();
 			}
 			catch (Exception ex)
 			{
